@@ -50,9 +50,10 @@ namespace CyteZo
         /// <summary>
         /// Every endpoint is built by appending a path to this string, so it must keep its trailing
         /// slash. Most paths below also end in a slash; ValidateRestaurantKey is the only one
-        /// without one.
+        /// without one. The environment variable API_BASE_URL, when set, takes the place of the
+        /// address written here, for instance to point at a test server.
         /// </summary>
-        private readonly string baseUrl = "https://cytezo.example/Api/";
+        private readonly string baseUrl = Environment.GetEnvironmentVariable("API_BASE_URL") ?? "https://cytezo.example/Api/";
 
         public APIController()
         {

@@ -451,4 +451,401 @@ namespace CyteZo
             public int RestaurantID { get; set; }
     }
 
+    public class PrintKOT
+    {
+        public string ProductName { get; set; }
+        public decimal Quantity { get; set; }
+    }
+
+    public class OrderSummary
+    {
+        public int Code { get; set; }
+        public string ProductName { get; set; }
+        public int Quantity { get; set; }
+        public decimal Amount { get; set; }
+    }
+
+    public class RequestUnBilledKOTDetail
+    {
+        public int DetailSerial { get; set; }
+        public int ProductID { get; set; }
+        public int Quantity { get; set; }
+        public decimal UnitPrice { get; set; }
+        public decimal Amount { get; set; }
+        public string Remarks { get; set; }
+    }
+
+    public class CustomerOrderParameterData
+    {
+        public int DetailSerial { get; set; }
+        public int ProductID { get; set; }
+        public int Quantity { get; set; }
+        public decimal UnitPrice { get; set; }
+        public decimal Amount { get; set; }
+        public string Remarks { get; set; }
+    }
+
+    public class ProductDetail
+    {
+        public string ProductName { get; set; }
+        public int Quantity { get; set; }
+        public double UnitPrice { get; set; }
+        public double Amount { get; set; }
+    }
+
+    public class GetCustomerOrderDetail
+    {
+        public string ProductName { get; set; }
+        public int Quantity { get; set; }
+        public double UnitPrice { get; set; }
+        public double Amount { get; set; }
+        public string Remarks { get; set; }
+    }
+
+    public class GetKotDetail
+    {
+        public string ProductName { get; set; }
+        public int Quantity { get; set; }
+        public double UnitPrice { get; set; }
+        public double Amount { get; set; }
+        public string Remarks { get; set; }
+    }
+
+    public class SaleSummary
+    {
+        public string ProductName { get; set; }
+        public int Quantity { get; set; }
+        public decimal Amount { get; set; }
+    }
+
+    public class RestaurantResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int RestaurantID { get; set; }
+        public string RestaurantName { get; set; }
+    }
+
+    public class OperatorResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<Operator> Data { get; set; }
+    }
+
+    public class OperatorLoginResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class ValidCustomerResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int CustomerID { get; set; }
+        public string CustomerName { get; set; }
+        public string Email { get; set; }
+    }
+
+    public class AddCounterCustomerResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int CustomerID { get; set; }
+    }
+
+    public class UpdateCustomerResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class ProductResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<Product> Data { get; set; }
+    }
+
+    public class PendingKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<PendingKOT> Data { get; set; }
+    }
+
+    public class PendingCustomerOrderResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<PendingCustomerOrder> Data { get; set; }
+    }
+
+    public class CancelCustomerOrderResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class CancelKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class PaymentSummaryResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<PaymentSummary> Data { get; set; }
+    }
+
+    public class UnBilledSummaryResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<UnBilledSummary> Data { get; set; }
+    }
+
+    public class SaleTypeSummaryResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<SaleTypeSummary> Data { get; set; }
+    }
+
+    public class UnBilledProductSummaryResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<UnBilledProductSummary> Data { get; set; }
+    }
+
+    public class SaleSummaryResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<SaleSummary> Data { get; set; }
+    }
+
+    public class UnBilledKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<UnBilledKOT> Data { get; set; }
+    }
+
+    public class GenerateKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int KitchenOrderTicketID { get; set; }
+        public string TicketNumber { get; set; }
+    }
+
+    public class GenerateBillResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int SaleBillID { get; set; }
+        public int BillNumber { get; set; }
+    }
+
+    public class GenerateUnbilledKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int KitchenOrderTicketID { get; set; }
+    }
+
+    public class CustomerOrderResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int CustomerOrderID { get; set; }
+        public int OrderNumber { get; set; }
+    }
+
+    public class GetDiliverdKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<GetDiliverdKOT> Data { get; set; }
+    }
+
+    public class DeliveredPartnerKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class GetPendingPartnerKOTResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<GetPendingPartnerKOT> Data { get; set; }
+    }
+
+    public class GetWaiterResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<GetWaiter> Data { get; set; }
+    }
+
+    public class IncreasePreprationTimeResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class CancelBillResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
+    public class ResponseTempGenerateBill
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public double TotalValue { get; set; }
+        public double DiscountPercent { get; set; }
+        public double DiscountAmount { get; set; }
+        public double PackingCharge { get; set; }
+        public double CGSTRate { get; set; }
+        public double SGSTRate { get; set; }
+        public double CGSTAmount { get; set; }
+        public double SGSTAmount { get; set; }
+        public double PointRedeemAmount { get; set; }
+        public double TipAmount { get; set; }
+        public double RoundOff { get; set; }
+        public double NetPayable { get; set; }
+    }
+
+    public class GetOnlinePartnerResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<GetOnlinePartner> Data { get; set; }
+    }
+
+    public class SaleBillResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public List<SaleBillDetail> Data { get; set; }
+    }
+
+    public class CompanyInfoResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public CompanyInfo Data { get; set; }
+    }
+
+    public class ResponseBalanceRedeemPoint
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+        public int BalancePoints { get; set; }
+        public int RedeemablePoints { get; set; }
+    }
 }

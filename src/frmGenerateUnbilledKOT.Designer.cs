@@ -480,7 +480,6 @@ namespace CyteZo
             txtAuthorizationName.Font = new Font("Segoe UI", 14F, FontStyle.Regular, GraphicsUnit.Point);
             txtAuthorizationName.Location = new Point(39, 329);
             txtAuthorizationName.Name = "txtAuthorizationName";
-            txtAuthorizationName.PlaceholderText = "Authorization Name";
             txtAuthorizationName.Size = new Size(369, 32);
             txtAuthorizationName.TabIndex = 6;
             txtAuthorizationName.KeyDown += txtAuthorizationName_KeyDown;
@@ -490,7 +489,6 @@ namespace CyteZo
             txtRemarks.Font = new Font("Segoe UI", 14F, FontStyle.Regular, GraphicsUnit.Point);
             txtRemarks.Location = new Point(39, 263);
             txtRemarks.Name = "txtRemarks";
-            txtRemarks.PlaceholderText = "I need extra sauce";
             txtRemarks.Size = new Size(369, 32);
             txtRemarks.TabIndex = 5;
             txtRemarks.KeyDown += txtRemarks_KeyDown;

@@ -107,7 +107,7 @@ namespace CyteZo
 
         private void printDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            var image = Properties.Resources.edit_9_48;
+            Image image = Properties.Resources.edit_9_48;
             CommonFunctions.printDocument(ref sender, ref e, ref printObject, ref image);
         }
 
@@ -399,7 +399,7 @@ namespace CyteZo
 
         private void btnDecreaseFPT_Click(object sender, EventArgs e)
         {
-            CommonFunctions.IncreaseFPT(ref sender, ref e, ref btnIncreaseFPT, ref txtFPT);
+            CommonFunctions.DecreaseFPT(ref sender, ref e, ref btnDecreaseFPT, ref txtFPT);
         }
 
         private void txtFPT_KeyPress(object sender, KeyPressEventArgs e)

@@ -254,7 +254,6 @@ namespace CyteZo
             txtCustomerName.Location = new Point(234, 555);
             txtCustomerName.Margin = new Padding(3, 4, 3, 4);
             txtCustomerName.Name = "txtCustomerName";
-            txtCustomerName.PlaceholderText = "Customer Name";
             txtCustomerName.Size = new Size(347, 39);
             txtCustomerName.TabIndex = 21;
             // 

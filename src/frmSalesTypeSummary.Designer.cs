@@ -156,7 +156,6 @@ namespace CyteZo
             textBox1.Font = new Font("Segoe UI", 12F);
             textBox1.Location = new Point(1032, 12);
             textBox1.Name = "textBox1";
-            textBox1.PlaceholderText = "Search";
             textBox1.Size = new Size(221, 29);
             textBox1.TabIndex = 4;
             // 

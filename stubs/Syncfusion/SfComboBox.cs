@@ -1,0 +1,51 @@
+// Stand-in for the commercial control suite's combo box (not available here): a WinForms ComboBox
+// bound through DataSource, DisplayMember and ValueMember. Its style settings are plain properties.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Syncfusion.WinForms.Core.Enums;
+using Syncfusion.WinForms.ListView.Enums;
+
+namespace Syncfusion.WinForms.ListView
+{
+    public class SfComboBox : ComboBox, ISupportInitialize
+    {
+        public AutoCompleteSuggestMode AutoCompleteSuggestMode { get; set; }
+
+        public PopupRelativeAlignment DropDownPosition { get; set; }
+
+        public ComboBoxStyleInfo Style { get; } = new ComboBoxStyleInfo();
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    public class ComboBoxStyleInfo
+    {
+        public EditorStyle EditorStyle { get; } = new EditorStyle();
+        public EditorStyle ReadOnlyEditorStyle { get; } = new EditorStyle();
+        public TokenStyle TokenStyle { get; } = new TokenStyle();
+    }
+
+    public class EditorStyle
+    {
+        public Font Font { get; set; }
+    }
+
+    public class TokenStyle
+    {
+        public Color CloseButtonBackColor { get; set; }
+        public Font Font { get; set; }
+    }
+}
+
+namespace Syncfusion.WinForms.ListView.Enums
+{
+    public enum AutoCompleteSuggestMode { StartsWith, Contains }
+}
+
+namespace Syncfusion.WinForms.Core.Enums
+{
+    public enum PopupRelativeAlignment { Left, Center, Right }
+}
