@@ -451,6 +451,18 @@ namespace CyteZo
             public int RestaurantID { get; set; }
     }
 
+    /// <summary>
+    /// The envelope that opens every answer of the API: what the call did and the licence state.
+    /// </summary>
+    public class ApiResponse
+    {
+        public string Message { get; set; }
+        public bool Success { get; set; }
+        public int Code { get; set; }
+        public int LicenseStatus { get; set; }
+        public string LicenseMessage { get; set; }
+    }
+
     public class PrintKOT
     {
         public string ProductName { get; set; }
@@ -518,282 +530,142 @@ namespace CyteZo
         public decimal Amount { get; set; }
     }
 
-    public class RestaurantResponse
+    public class RestaurantResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int RestaurantID { get; set; }
         public string RestaurantName { get; set; }
     }
 
-    public class OperatorResponse
+    public class OperatorResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<Operator> Data { get; set; }
     }
 
-    public class OperatorLoginResponse
+    public class OperatorLoginResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class ValidCustomerResponse
+    public class ValidCustomerResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int CustomerID { get; set; }
         public string CustomerName { get; set; }
         public string Email { get; set; }
     }
 
-    public class AddCounterCustomerResponse
+    public class AddCounterCustomerResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int CustomerID { get; set; }
     }
 
-    public class UpdateCustomerResponse
+    public class UpdateCustomerResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class ProductResponse
+    public class ProductResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<Product> Data { get; set; }
     }
 
-    public class PendingKOTResponse
+    public class PendingKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<PendingKOT> Data { get; set; }
     }
 
-    public class PendingCustomerOrderResponse
+    public class PendingCustomerOrderResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<PendingCustomerOrder> Data { get; set; }
     }
 
-    public class CancelCustomerOrderResponse
+    public class CancelCustomerOrderResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class CancelKOTResponse
+    public class CancelKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class PaymentSummaryResponse
+    public class PaymentSummaryResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<PaymentSummary> Data { get; set; }
     }
 
-    public class UnBilledSummaryResponse
+    public class UnBilledSummaryResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<UnBilledSummary> Data { get; set; }
     }
 
-    public class SaleTypeSummaryResponse
+    public class SaleTypeSummaryResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<SaleTypeSummary> Data { get; set; }
     }
 
-    public class UnBilledProductSummaryResponse
+    public class UnBilledProductSummaryResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<UnBilledProductSummary> Data { get; set; }
     }
 
-    public class SaleSummaryResponse
+    public class SaleSummaryResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<SaleSummary> Data { get; set; }
     }
 
-    public class UnBilledKOTResponse
+    public class UnBilledKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<UnBilledKOT> Data { get; set; }
     }
 
-    public class GenerateKOTResponse
+    public class GenerateKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int KitchenOrderTicketID { get; set; }
         public string TicketNumber { get; set; }
     }
 
-    public class GenerateBillResponse
+    public class GenerateBillResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int SaleBillID { get; set; }
         public int BillNumber { get; set; }
     }
 
-    public class GenerateUnbilledKOTResponse
+    public class GenerateUnbilledKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int KitchenOrderTicketID { get; set; }
     }
 
-    public class CustomerOrderResponse
+    public class CustomerOrderResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int CustomerOrderID { get; set; }
         public int OrderNumber { get; set; }
     }
 
-    public class GetDiliverdKOTResponse
+    public class GetDiliverdKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<GetDiliverdKOT> Data { get; set; }
     }
 
-    public class DeliveredPartnerKOTResponse
+    public class DeliveredPartnerKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class GetPendingPartnerKOTResponse
+    public class GetPendingPartnerKOTResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<GetPendingPartnerKOT> Data { get; set; }
     }
 
-    public class GetWaiterResponse
+    public class GetWaiterResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<GetWaiter> Data { get; set; }
     }
 
-    public class IncreasePreprationTimeResponse
+    public class IncreasePreprationTimeResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class CancelBillResponse
+    public class CancelBillResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
     }
 
-    public class ResponseTempGenerateBill
+    public class ResponseTempGenerateBill : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public double TotalValue { get; set; }
         public double DiscountPercent { get; set; }
         public double DiscountAmount { get; set; }
@@ -808,43 +680,23 @@ namespace CyteZo
         public double NetPayable { get; set; }
     }
 
-    public class GetOnlinePartnerResponse
+    public class GetOnlinePartnerResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<GetOnlinePartner> Data { get; set; }
     }
 
-    public class SaleBillResponse
+    public class SaleBillResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public List<SaleBillDetail> Data { get; set; }
     }
 
-    public class CompanyInfoResponse
+    public class CompanyInfoResponse : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public CompanyInfo Data { get; set; }
     }
 
-    public class ResponseBalanceRedeemPoint
+    public class ResponseBalanceRedeemPoint : ApiResponse
     {
-        public string Message { get; set; }
-        public bool Success { get; set; }
-        public int Code { get; set; }
-        public int LicenseStatus { get; set; }
-        public string LicenseMessage { get; set; }
         public int BalancePoints { get; set; }
         public int RedeemablePoints { get; set; }
     }
