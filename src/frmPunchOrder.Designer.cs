@@ -193,10 +193,10 @@ namespace CyteZo
             // txtMobileNumber
             // 
             txtMobileNumber.Font = new Font("Segoe UI", 14F);
-            txtMobileNumber.Location = new Point(160, 58);
+            txtMobileNumber.Location = new Point(175, 58);
             txtMobileNumber.MaxLength = 10;
             txtMobileNumber.Name = "txtMobileNumber";
-            txtMobileNumber.Size = new Size(264, 32);
+            txtMobileNumber.Size = new Size(249, 32);
             txtMobileNumber.TextChanged += txtMobileNumber_TextChanged;
             txtMobileNumber.KeyPress += txtMobileNumber_KeyPress;
             txtMobileNumber.KeyDown += txtMobileNumber_KeyDown;
@@ -213,9 +213,9 @@ namespace CyteZo
             // txtCustomerName
             // 
             txtCustomerName.Font = new Font("Segoe UI", 14F);
-            txtCustomerName.Location = new Point(160, 96);
+            txtCustomerName.Location = new Point(175, 96);
             txtCustomerName.Name = "txtCustomerName";
-            txtCustomerName.Size = new Size(264, 32);
+            txtCustomerName.Size = new Size(249, 32);
             txtCustomerName.KeyDown += txtCustomerName_KeyDown;
             // 
             // label4
@@ -229,9 +229,9 @@ namespace CyteZo
             // txtEmail
             // 
             txtEmail.Font = new Font("Segoe UI", 14F);
-            txtEmail.Location = new Point(160, 134);
+            txtEmail.Location = new Point(175, 134);
             txtEmail.Name = "txtEmail";
-            txtEmail.Size = new Size(264, 32);
+            txtEmail.Size = new Size(249, 32);
             // 
             // gbAddProduct
             // 
@@ -415,7 +415,7 @@ namespace CyteZo
             // 
             lblPackets.AutoSize = true;
             lblPackets.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
-            lblPackets.Location = new Point(140, 489);
+            lblPackets.Location = new Point(165, 489);
             lblPackets.Name = "lblPackets";
             lblPackets.Text = "0";
             // 
@@ -431,7 +431,7 @@ namespace CyteZo
             // 
             lblTotalAmount.AutoSize = true;
             lblTotalAmount.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
-            lblTotalAmount.Location = new Point(145, 518);
+            lblTotalAmount.Location = new Point(165, 518);
             lblTotalAmount.Name = "lblTotalAmount";
             lblTotalAmount.Text = "0.00";
             // 

@@ -174,9 +174,9 @@ namespace CyteZo
             // cmbPartner
             // 
             cmbPartner.Font = new Font("Segoe UI", 14F);
-            cmbPartner.Location = new Point(160, 22);
+            cmbPartner.Location = new Point(175, 22);
             cmbPartner.Name = "cmbPartner";
-            cmbPartner.Size = new Size(264, 32);
+            cmbPartner.Size = new Size(249, 32);
             cmbPartner.KeyDown += cmbPartner_KeyDown;
             // 
             // label13
@@ -190,9 +190,9 @@ namespace CyteZo
             // txtPartnerOrderNumber
             // 
             txtPartnerOrderNumber.Font = new Font("Segoe UI", 14F);
-            txtPartnerOrderNumber.Location = new Point(160, 58);
+            txtPartnerOrderNumber.Location = new Point(175, 58);
             txtPartnerOrderNumber.Name = "txtPartnerOrderNumber";
-            txtPartnerOrderNumber.Size = new Size(264, 32);
+            txtPartnerOrderNumber.Size = new Size(249, 32);
             // 
             // label3
             // 
@@ -205,9 +205,9 @@ namespace CyteZo
             // txtCustomerName
             // 
             txtCustomerName.Font = new Font("Segoe UI", 14F);
-            txtCustomerName.Location = new Point(160, 96);
+            txtCustomerName.Location = new Point(175, 96);
             txtCustomerName.Name = "txtCustomerName";
-            txtCustomerName.Size = new Size(264, 32);
+            txtCustomerName.Size = new Size(249, 32);
             // 
             // label1
             // 
@@ -220,10 +220,10 @@ namespace CyteZo
             // txtMobileNumber
             // 
             txtMobileNumber.Font = new Font("Segoe UI", 14F);
-            txtMobileNumber.Location = new Point(160, 134);
+            txtMobileNumber.Location = new Point(175, 134);
             txtMobileNumber.MaxLength = 10;
             txtMobileNumber.Name = "txtMobileNumber";
-            txtMobileNumber.Size = new Size(264, 32);
+            txtMobileNumber.Size = new Size(249, 32);
             txtMobileNumber.KeyPress += txtMobileNumber_KeyPress;
             txtMobileNumber.KeyDown += txtMobileNumber_KeyDown;
             // 
@@ -409,7 +409,7 @@ namespace CyteZo
             // 
             lblPackets.AutoSize = true;
             lblPackets.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
-            lblPackets.Location = new Point(140, 489);
+            lblPackets.Location = new Point(165, 489);
             lblPackets.Name = "lblPackets";
             lblPackets.Text = "0";
             // 
@@ -425,7 +425,7 @@ namespace CyteZo
             // 
             lblTotalAmount.AutoSize = true;
             lblTotalAmount.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
-            lblTotalAmount.Location = new Point(145, 518);
+            lblTotalAmount.Location = new Point(165, 518);
             lblTotalAmount.Name = "lblTotalAmount";
             lblTotalAmount.Text = "0.00";
             // 
