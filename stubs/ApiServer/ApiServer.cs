@@ -106,7 +106,7 @@ namespace CyteZo.ApiServer
 
         public ApiServer()
         {
-            seed = JsonSerializer.Deserialize<Seed>(File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(ApiServer).Assembly.Location), "data.json")));
+            seed = JsonSerializer.Deserialize<Seed>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")));
             var co = seed.Company;
 
             // Restaurant, staff and menu
