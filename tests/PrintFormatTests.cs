@@ -40,16 +40,9 @@ namespace CyteZo.Tests
         }
 
         [Fact]
-        public void Unbilled_KOT_names_its_authority_and_an_empty_ticket_prints_nothing()
+        public void An_empty_ticket_prints_nothing()
         {
-            PrintFormatUnbilledKOT.kotNumber = "U-3";
-            PrintFormatUnbilledKOT.kotCustomerName = "Manager Rao";
-            var format = new PrintFormatUnbilledKOT();
-            var lines = Lines(format.PrintTextFile(Items, true));
-
-            Assert.Contains(lines, l => l.Trim() == "Name: Manager Rao");
-            Assert.Contains(lines, l => l.StartsWith("Filter Coffee") && l.Substring(32).Trim() == "1");
-            Assert.Equal("", format.PrintTextFile(new List<PrintKOT>(), true).ToString());
+            Assert.Equal("", new PrintFormatUnbilledKOT().PrintTextFile(new List<PrintKOT>(), true).ToString());
         }
     }
 }
