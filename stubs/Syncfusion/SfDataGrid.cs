@@ -56,6 +56,9 @@ namespace Syncfusion.WinForms.DataGrid
                 try
                 {
                     dataSource = value;
+                    // A list rebound after it shrank keeps its old position, which Mono's grid
+                    // would move to, past the last row.
+                    if (value != null && grid.BindingContext != null) (grid.BindingContext[value] as CurrencyManager)?.Refresh();
                     grid.DataSource = null;
                     grid.DataSource = value;
                     grid.ClearSelection();
