@@ -21,6 +21,7 @@ namespace Syncfusion.WinForms.DataGrid
         private readonly DataGridView grid = new DataGridView();
         private object dataSource;
         private bool binding;
+        private bool fillColumns;
 
         public SfDataGrid()
         {
@@ -33,12 +34,13 @@ namespace Syncfusion.WinForms.DataGrid
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             grid.MultiSelect = false;
             grid.BackgroundColor = Color.White;
-            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.SelectionChanged += (s, e) =>
             {
                 if (!binding) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
             };
-            grid.DataBindingComplete += (s, e) => grid.ClearSelection();
+            grid.DataBindingComplete += (s, e) => { grid.ClearSelection(); FitColumns(); };
+            grid.ColumnStateChanged += (s, e) => FitColumns();
+            grid.Resize += (s, e) => FitColumns();
             grid.KeyDown += Grid_KeyDown;
             Controls.Add(grid);
         }
@@ -92,10 +94,15 @@ namespace Syncfusion.WinForms.DataGrid
 
         public bool AllowResizingColumns { get => grid.AllowUserToResizeColumns; set => grid.AllowUserToResizeColumns = value; }
 
+        /// <summary>Any mode but None shares the grid's width among the visible columns.</summary>
         public AutoSizeColumnsMode AutoSizeColumnsMode
         {
-            get => grid.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill ? AutoSizeColumnsMode.Fill : AutoSizeColumnsMode.None;
-            set => grid.AutoSizeColumnsMode = value == AutoSizeColumnsMode.None ? DataGridViewAutoSizeColumnsMode.None : DataGridViewAutoSizeColumnsMode.Fill;
+            get => fillColumns ? AutoSizeColumnsMode.Fill : AutoSizeColumnsMode.None;
+            set
+            {
+                fillColumns = value != AutoSizeColumnsMode.None;
+                FitColumns();
+            }
         }
 
         public RowPosition FilterRowPosition { get; set; }
@@ -112,6 +119,14 @@ namespace Syncfusion.WinForms.DataGrid
         public void BeginInit() { }
 
         public void EndInit() { }
+
+        private void FitColumns()
+        {
+            var visible = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+            if (!fillColumns || visible.Count == 0) return;
+            int width = Math.Max((grid.ClientSize.Width - 3) / visible.Count, 30);
+            visible.ForEach(c => c.Width = width);
+        }
 
         private IEnumerable<DataGridViewRow> SelectedRows()
         {
