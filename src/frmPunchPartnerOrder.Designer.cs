@@ -391,6 +391,7 @@ namespace CyteZo
             // 
             dgOrderSummary.AllowDeleting = true;
             dgOrderSummary.AllowEditing = false;
+            dgOrderSummary.AutoSizeColumnsMode = Syncfusion.WinForms.DataGrid.Enums.AutoSizeColumnsMode.Fill;
             dgOrderSummary.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             dgOrderSummary.Location = new Point(13, 60);
             dgOrderSummary.Name = "dgOrderSummary";
