@@ -296,43 +296,43 @@ namespace CyteZo
             // 
             // rbCash
             // 
-            rbCash.AutoSize = true;
             rbCash.Checked = true;
-            rbCash.Location = new Point(20, 35);
+            rbCash.Location = new Point(20, 33);
+            rbCash.Size = new Size(88, 29);
             rbCash.Name = "rbCash";
             rbCash.TabIndex = 8;
             rbCash.Text = "Cash";
             // 
             // rbCard
             // 
-            rbCard.AutoSize = true;
-            rbCard.Location = new Point(95, 35);
+            rbCard.Location = new Point(110, 33);
+            rbCard.Size = new Size(88, 29);
             rbCard.Name = "rbCard";
             rbCard.TabIndex = 9;
             rbCard.Text = "Card";
             // 
             // rbUPI
             // 
-            rbUPI.AutoSize = true;
-            rbUPI.Location = new Point(170, 35);
+            rbUPI.Location = new Point(200, 33);
+            rbUPI.Size = new Size(88, 29);
             rbUPI.Name = "rbUPI";
             rbUPI.TabIndex = 10;
             rbUPI.Text = "UPI";
             // 
             // txtPaymentAmount
             // 
-            txtPaymentAmount.Location = new Point(240, 32);
+            txtPaymentAmount.Location = new Point(290, 32);
             txtPaymentAmount.Name = "txtPaymentAmount";
-            txtPaymentAmount.Size = new Size(130, 29);
+            txtPaymentAmount.Size = new Size(110, 29);
             txtPaymentAmount.TabIndex = 11;
             txtPaymentAmount.KeyPress += txtDecimal_KeyPress;
             // 
             // btnAddPayment
             // 
             btnAddPayment.ForeColor = Color.SaddleBrown;
-            btnAddPayment.Location = new Point(385, 25);
+            btnAddPayment.Location = new Point(410, 25);
             btnAddPayment.Name = "btnAddPayment";
-            btnAddPayment.Size = new Size(190, 42);
+            btnAddPayment.Size = new Size(165, 42);
             btnAddPayment.Style.Image = Properties.Resources.icons8_add_24;
             btnAddPayment.TabIndex = 12;
             btnAddPayment.Text = "Add Payment";

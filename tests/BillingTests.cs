@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace CyteZo.Tests
+{
+    /// <summary>
+    /// Job 10: tickets billed the way frmBilling bills them, through APIController.
+    /// </summary>
+    [Collection("Api")]
+    public class BillingTests
+    {
+        [Fact]
+        public async Task Two_KOTs_of_one_customer_are_billed_with_discount_packing_and_split_payment()
+        {
+            var api = new APIController();
+            string mobile = "7" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
+            var customer = await api.AddCounterCustomerAsync(1, "Bill Tester", mobile, "");
+            var tickets = new List<RequestGenerateBillDetail>();
+            foreach (var (product, quantity, rate) in new[] { (1, 2, 120m), (5, 1, 40m) })
+            {
+                var order = await api.CustomerOrderAsync(new CustomerOrderParameter
+                {
+                    CustomerID = customer.CustomerID.ToString(), OrderType = "Dine In", RestaurantID = 1,
+                    TotalValue = (quantity * rate).ToString(),
+                    Data = new List<CustomerOrderParameterData> { new CustomerOrderParameterData { DetailSerial = 1, ProductID = product, Quantity = quantity, UnitPrice = rate, Amount = quantity * rate } }
+                });
+                var kot = await api.GenerateKOTAsync(1, 5, order.CustomerOrderID);
+                tickets.Add(new RequestGenerateBillDetail { KitchenOrderTicketID = kot.KitchenOrderTicketID });
+            }
+
+            var calculated = await api.TempGenerateBillAsync(new RequestTempGenerateBill
+            { DiscountPercent = 10, IsPackingCharge = true, PackingQuantity = 2, RestaurantID = 1, Data = tickets });
+            decimal net = (decimal)calculated.NetPayable;
+            var bill = await api.GenerateBillAsync(new RequestGenerateBill
+            {
+                DiscountPercent = 10, IsPackingCharge = true, PackingQuantity = 2, RestaurantID = 1, Data = tickets,
+                PaymentData = new List<RequestPaymentData>
+                {
+                    new RequestPaymentData { SerialNumber = 1, PaymentMethod = 1, PaymentAmount = 100 },
+                    new RequestPaymentData { SerialNumber = 2, PaymentMethod = 3, PaymentAmount = net - 100 }
+                }
+            });
+            Assert.True(bill.Success, bill.Message);
+
+            var printed = await api.SaleBillResponseAsync(bill.SaleBillID, 1);
+            Assert.Equal(calculated.NetPayable, printed.NetPayable);
+            string[] lines = new PrintFormatSaleBill().PrintTextFile(printed).ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Contains(lines, l => l.StartsWith("Masala Dosa") && l.EndsWith("240.00"));
+            Assert.Contains(lines, l => l.StartsWith("Filter Coffee") && l.EndsWith("40.00"));
+            Assert.Contains(lines, l => l.StartsWith("NET PAYABLE") && l.EndsWith(net.ToString("0.00")));
+
+            var pending = await api.GetPendingKOTAsync(1);
+            Assert.DoesNotContain(pending.Data ?? new List<PendingKOT>(), k => tickets.Any(t => t.KitchenOrderTicketID == k.KitchenOrderTicketID));
+        }
+    }
+}
