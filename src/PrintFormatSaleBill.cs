@@ -39,6 +39,8 @@ namespace CyteZo
         private void Centre(string text)
         {
             if (string.IsNullOrEmpty(text)) return;
+            // Text wider than the line, such as a long address, is wrapped rather than cut.
+            if (text.Length > ReportWidth) { Wrapped(text); return; }
             ReportTextAll.Append(TextReportHelper.CentreAllignedText(text, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
         }

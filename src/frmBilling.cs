@@ -145,8 +145,9 @@ namespace CyteZo
         /// </summary>
         private void showPayments()
         {
-            dgPayments.DataSource = null;
-            dgPayments.DataSource = paymentLines;
+            // A new list each time: the grid keeps its position per list, which a shorter list of
+            // the same instance would leave past the end.
+            dgPayments.DataSource = paymentLines.ToList();
             dgPayments.Columns["PaymentMethod"].Width = 0;
             decimal paid = paymentLines.Sum(p => p.PaymentAmount);
             lblPaid.Text = "Paid : ₹" + paid.ToString("0.00");

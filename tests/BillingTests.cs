@@ -47,7 +47,9 @@ namespace CyteZo.Tests
 
             var printed = await api.SaleBillResponseAsync(bill.SaleBillID, 1);
             Assert.Equal(calculated.NetPayable, printed.NetPayable);
-            string[] lines = new PrintFormatSaleBill().PrintTextFile(printed).ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            string text = new PrintFormatSaleBill().PrintTextFile(printed).ToString();
+            Assert.Contains("560001", text);   // the long address is wrapped, not cut
+            string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Contains(lines, l => l.StartsWith("Masala Dosa") && l.EndsWith("240.00"));
             Assert.Contains(lines, l => l.StartsWith("Filter Coffee") && l.EndsWith("40.00"));
             Assert.Contains(lines, l => l.StartsWith("NET PAYABLE") && l.EndsWith(net.ToString("0.00")));
