@@ -140,7 +140,8 @@ namespace CyteZo
         public void PrintFooter()
         {
             Amount("Total", bill.TotalValue);
-            if (bill.DiscountAmount != 0) Amount("Discount (" + bill.DiscountPercent.ToString("0.##") + "%)", -bill.DiscountAmount);
+            // A discount given as an amount comes with DiscountPercent 0, so no percentage is shown.
+            if (bill.DiscountAmount != 0) Amount("Discount" + (bill.DiscountPercent != 0 ? " (" + bill.DiscountPercent.ToString("0.##") + "%)" : ""), -bill.DiscountAmount);
             Amount("CGST @ " + bill.CGSTRate.ToString("0.##") + "%", bill.CGSTAmount);
             Amount("SGST @ " + bill.SGSTRate.ToString("0.##") + "%", bill.SGSTAmount);
             if (bill.PointRedeemAmount != 0) Amount("Points redeemed", -bill.PointRedeemAmount);

@@ -341,6 +341,7 @@ namespace CyteZo
             // dgPayments
             // 
             dgPayments.AllowDeleting = true;
+            dgPayments.AutoSizeColumnsMode = Syncfusion.WinForms.DataGrid.Enums.AutoSizeColumnsMode.Fill;
             dgPayments.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             dgPayments.Location = new Point(20, 80);
             dgPayments.Name = "dgPayments";
