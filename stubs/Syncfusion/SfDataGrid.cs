@@ -58,8 +58,9 @@ namespace Syncfusion.WinForms.DataGrid
                 try
                 {
                     dataSource = value;
-                    grid.DataSource = null;
-                    grid.DataSource = value;
+                    // A new BindingSource each time, so a list bound again after a removal
+                    // doesn't keep a position past its end.
+                    grid.DataSource = value == null ? null : new BindingSource(value, null);
                     grid.ClearSelection();
                     grid.CurrentCell = null;
                 }
