@@ -164,6 +164,7 @@ namespace CyteZo
             panel5.Controls.Add(btnIncreaseFPT);
             panel5.Dock = DockStyle.Fill;
             panel5.Name = "panel5";
+            panel5.Size = new Size(513, 427);
             // 
             // label2
             // 
@@ -218,13 +219,13 @@ namespace CyteZo
             dgKOTDetail.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             dgKOTDetail.Location = new Point(13, 128);
             dgKOTDetail.Name = "dgKOTDetail";
-            dgKOTDetail.Size = new Size(487, 250);
+            dgKOTDetail.Size = new Size(487, 190);
             // 
             // label12
             // 
             label12.AutoSize = true;
             label12.Font = new Font("Segoe UI", 14F, FontStyle.Bold, GraphicsUnit.Point);
-            label12.Location = new Point(13, 390);
+            label12.Location = new Point(13, 328);
             label12.Name = "label12";
             label12.Text = "Total Amount : ₹";
             // 
@@ -232,7 +233,7 @@ namespace CyteZo
             // 
             lblTotalAmount.AutoSize = true;
             lblTotalAmount.Font = new Font("Segoe UI", 14F, FontStyle.Bold, GraphicsUnit.Point);
-            lblTotalAmount.Location = new Point(184, 390);
+            lblTotalAmount.Location = new Point(184, 328);
             lblTotalAmount.Name = "lblTotalAmount";
             lblTotalAmount.Text = "0.00";
             // 
@@ -240,7 +241,7 @@ namespace CyteZo
             // 
             label3.AutoSize = true;
             label3.Font = new Font("Segoe UI", 14F, FontStyle.Bold, GraphicsUnit.Point);
-            label3.Location = new Point(13, 432);
+            label3.Location = new Point(13, 372);
             label3.Name = "label3";
             label3.Text = "More Time (min)  :";
             // 
@@ -248,7 +249,7 @@ namespace CyteZo
             // 
             btnDecreaseFPT.BackColor = Color.SaddleBrown;
             btnDecreaseFPT.ImageSize = new Size(24, 24);
-            btnDecreaseFPT.Location = new Point(210, 430);
+            btnDecreaseFPT.Location = new Point(230, 370);
             btnDecreaseFPT.Name = "btnDecreaseFPT";
             btnDecreaseFPT.Size = new Size(60, 32);
             btnDecreaseFPT.Style.BackColor = Color.SaddleBrown;
@@ -260,7 +261,7 @@ namespace CyteZo
             // txtFPT
             // 
             txtFPT.Font = new Font("Segoe UI", 14F, FontStyle.Regular, GraphicsUnit.Point);
-            txtFPT.Location = new Point(276, 430);
+            txtFPT.Location = new Point(296, 370);
             txtFPT.Name = "txtFPT";
             txtFPT.PlaceholderText = "Minutes";
             txtFPT.Size = new Size(100, 32);
@@ -273,7 +274,7 @@ namespace CyteZo
             // 
             btnIncreaseFPT.BackColor = Color.SaddleBrown;
             btnIncreaseFPT.ImageSize = new Size(24, 24);
-            btnIncreaseFPT.Location = new Point(382, 430);
+            btnIncreaseFPT.Location = new Point(402, 370);
             btnIncreaseFPT.Name = "btnIncreaseFPT";
             btnIncreaseFPT.Size = new Size(60, 32);
             btnIncreaseFPT.Style.BackColor = Color.SaddleBrown;

@@ -60,7 +60,8 @@ namespace CyteZo
         {
             foreach (var column in dgPendingKOT.Columns)
             {
-                if (column == dgPendingKOT.Columns["CustomerOrderID"] || column == dgPendingKOT.Columns["KitchenOrderTicketID"] || column == dgPendingKOT.Columns["CustomerID"])
+                // IDs, and as frmMarkDelivery hides them, the date and partner number, so the delay has room.
+                if (new[] { "CustomerOrderID", "KitchenOrderTicketID", "CustomerID", "TicketDate", "CustomerMobile", "PartnerOrderNumber", "IsCustomerApplication" }.Contains(column.MappingName))
                     column.Width = 0;
             }
         }

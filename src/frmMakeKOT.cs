@@ -70,7 +70,8 @@ namespace CyteZo
         {
             foreach (var column in dgPendingOrders.Columns)
             {
-                if (column == dgPendingOrders.Columns["CustomerOrderID"] || column == dgPendingOrders.Columns["CustomerID"] || column == dgPendingOrders.Columns["KitchenOrderTicketID"])
+                // IDs, and as frmCancelOrder hides them, the instance, mobile and partner number.
+                if (new[] { "CustomerOrderID", "CustomerID", "KitchenOrderTicketID", "OrderInstance", "CustomerMobile", "PartnerOrderNumber" }.Contains(column.MappingName))
                     column.Width = 0;
             }
         }
