@@ -58,11 +58,9 @@ namespace Syncfusion.WinForms.DataGrid
                 try
                 {
                     dataSource = value;
-                    // A list rebound after it shrank keeps its old position, which Mono's grid
-                    // would move to, past the last row.
-                    if (value != null && grid.BindingContext != null) (grid.BindingContext[value] as CurrencyManager)?.Refresh();
-                    grid.DataSource = null;
-                    grid.DataSource = value;
+                    // A new BindingSource each time, so a list bound again after a removal
+                    // doesn't keep a position past its end.
+                    grid.DataSource = value == null ? null : new BindingSource(value, null);
                     grid.ClearSelection();
                     grid.CurrentCell = null;
                 }
