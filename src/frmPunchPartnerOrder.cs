@@ -98,8 +98,7 @@ namespace CyteZo
                 frmPunchOrder.addToCart(orderSummary, parameters.Data, selectedProduct, Convert.ToInt32(txtQty.Text), selectedProduct.PartnerRate, txtRemarks.Text);
                 showCart();
 
-                //clear; a bound combo's first -1 only moves it to the first product, so it is set twice
-                cmbProducts.SelectedIndex = -1;
+                //clear
                 cmbProducts.SelectedIndex = -1;
                 txtPrice.Text = "₹0.00";
                 txtQty.Text = "";

@@ -16,6 +16,20 @@ namespace Syncfusion.WinForms.ListView
 
         public ComboBoxStyleInfo Style { get; } = new ComboBoxStyleInfo();
 
+        /// <summary>
+        /// -1 clears the selection. A bound WinForms combo can take the first -1 as a move to its
+        /// first item, so the clear is repeated when that happens.
+        /// </summary>
+        public override int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set
+            {
+                base.SelectedIndex = value;
+                if (value == -1 && base.SelectedIndex != -1) base.SelectedIndex = -1;
+            }
+        }
+
         public void BeginInit() { }
 
         public void EndInit() { }
