@@ -246,7 +246,7 @@ namespace CyteZo
             txtGrandTotal.AutoSize = true;
             txtGrandTotal.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
             txtGrandTotal.ForeColor = Color.Green;
-            txtGrandTotal.Location = new Point(160, 18);
+            txtGrandTotal.Location = new Point(200, 18);
             txtGrandTotal.Name = "txtGrandTotal";
             txtGrandTotal.Text = "0.00";
             // 
