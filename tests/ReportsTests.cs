@@ -28,9 +28,11 @@ namespace CyteZo.Tests
             decimal paidBefore = await PaidToday();
             decimal coffeeBefore = await UnbilledCoffeeToday();
 
+            string mobile = "8" + DateTime.Now.Ticks.ToString().Substring(9);
+            int customerID = (await api.AddCounterCustomerAsync(1, "Report Customer", mobile, null)).CustomerID;
             var order = await api.CustomerOrderAsync(new CustomerOrderParameter
             {
-                CustomerID = "0", OrderType = "Take Away", TotalValue = "200", RestaurantID = 1,
+                CustomerID = customerID.ToString(), OrderType = "Take Away", TotalValue = "200", RestaurantID = 1,
                 Data = new List<CustomerOrderParameterData>
                 {
                     new CustomerOrderParameterData { DetailSerial = 1, ProductID = 1, Quantity = 1, UnitPrice = 120, Amount = 120 },
