@@ -222,8 +222,8 @@ namespace CyteZo
             // panel3
             // 
             panel3.BackColor = Color.Bisque;
-            panel3.Controls.Add(label3);
             panel3.Controls.Add(txtGrandTotal);
+            panel3.Controls.Add(label3);
             panel3.Controls.Add(label4);
             panel3.Controls.Add(txtRemark);
             panel3.Controls.Add(btnReprint);
@@ -235,18 +235,20 @@ namespace CyteZo
             // label3
             // 
             label3.AutoSize = true;
+            label3.Dock = DockStyle.Left;
             label3.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
             label3.ForeColor = Color.Green;
-            label3.Location = new Point(10, 18);
+            label3.Padding = new Padding(10, 18, 0, 0);
             label3.Name = "label3";
             label3.Text = "GRAND TOTAL : ₹";
             // 
             // txtGrandTotal
             // 
             txtGrandTotal.AutoSize = true;
+            txtGrandTotal.Dock = DockStyle.Left;
             txtGrandTotal.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
             txtGrandTotal.ForeColor = Color.Green;
-            txtGrandTotal.Location = new Point(200, 18);
+            txtGrandTotal.Padding = new Padding(0, 18, 0, 0);
             txtGrandTotal.Name = "txtGrandTotal";
             txtGrandTotal.Text = "0.00";
             // 
