@@ -384,6 +384,7 @@ namespace CyteZo
             panel4.Controls.Add(lblTotalAmount);
             panel4.Dock = DockStyle.Fill;
             panel4.Name = "panel4";
+            panel4.Size = new Size(742, 557);
             // 
             // label11
             // 
