@@ -16,18 +16,12 @@ namespace CyteZo.Tests
         public async Task Two_KOTs_of_one_customer_are_billed_with_discount_packing_and_split_payment()
         {
             var api = new APIController();
-            string mobile = "7" + (DateTime.Now.Ticks % 1000000000).ToString("D9");
-            var customer = await api.AddCounterCustomerAsync(1, "Bill Tester", mobile, "");
+            int customerID = await TestOrders.AddCustomerAsync(api, "Bill Tester");
             var tickets = new List<RequestGenerateBillDetail>();
-            foreach (var (product, quantity, rate) in new[] { (1, 2, 120m), (5, 1, 40m) })
+            foreach (var line in new[] { (1, 2, 120m), (5, 1, 40m) })
             {
-                var order = await api.CustomerOrderAsync(new CustomerOrderParameter
-                {
-                    CustomerID = customer.CustomerID.ToString(), OrderType = "Dine In", RestaurantID = 1,
-                    TotalValue = (quantity * rate).ToString(),
-                    Data = new List<CustomerOrderParameterData> { new CustomerOrderParameterData { DetailSerial = 1, ProductID = product, Quantity = quantity, UnitPrice = rate, Amount = quantity * rate } }
-                });
-                var kot = await api.GenerateKOTAsync(1, 5, order.CustomerOrderID);
+                int orderID = await TestOrders.PlaceAsync(api, "Dine In", customerID, line);
+                var kot = await api.GenerateKOTAsync(1, 5, orderID);
                 tickets.Add(new RequestGenerateBillDetail { KitchenOrderTicketID = kot.KitchenOrderTicketID });
             }
 

@@ -17,33 +17,6 @@ namespace CyteZo.Tests
         private readonly APIController api = new APIController();
         private static readonly string Today = DateTime.Now.ToString("dd/MM/yyyy");
 
-        private async Task<int> PlaceOrderAsync(string orderType, int productID, int quantity, decimal rate, string partnerOrderNumber = null)
-        {
-            var order = new CustomerOrderParameter
-            {
-                OrderType = orderType,
-                RestaurantID = 1,
-                TotalValue = (quantity * rate).ToString(),
-                Data = new List<CustomerOrderParameterData>
-                {
-                    new CustomerOrderParameterData { DetailSerial = 1, ProductID = productID, Quantity = quantity, UnitPrice = rate, Amount = quantity * rate }
-                }
-            };
-            if (partnerOrderNumber == null)
-            {
-                string mobile = "9" + DateTime.Now.Ticks.ToString().Substring(9);
-                order.CustomerID = (await api.AddCounterCustomerAsync(1, "Test Customer", mobile, null)).CustomerID.ToString();
-            }
-            else
-            {
-                order.OnlinePartnerID = "1";
-                order.PartnerOrderNumber = partnerOrderNumber;
-            }
-            var placed = await api.CustomerOrderAsync(order);
-            Assert.True(placed.Success, placed.Message);
-            return placed.CustomerOrderID;
-        }
-
         private async Task<bool> IsPendingAsync(int customerOrderID)
         {
             var pending = await api.GetPendingCustomerOrderAsync(1, 1);
@@ -53,7 +26,7 @@ namespace CyteZo.Tests
         [Fact]
         public async Task Cancelled_order_leaves_the_pending_orders()
         {
-            int orderID = await PlaceOrderAsync("Dine In", 1, 1, 120);
+            int orderID = await TestOrders.PlaceAsync(api, "Dine In", await TestOrders.AddCustomerAsync(api, "Test Customer"), (1, 1, 120m));
             Assert.True(await IsPendingAsync(orderID));
 
             Assert.True((await api.CancelCustomerOrderResponse(1, orderID)).Success);
@@ -89,7 +62,19 @@ namespace CyteZo.Tests
         public async Task Delivered_partner_KOT_moves_to_the_delivered_list_and_prints_its_partner_order()
         {
             string partnerOrder = "SW-" + DateTime.Now.Ticks;
-            int orderID = await PlaceOrderAsync("Online", 3, 1, 250, partnerOrder);
+            var placed = await api.CustomerOrderAsync(new CustomerOrderParameter
+            {
+                OrderType = "Online",
+                OnlinePartnerID = "1",
+                PartnerOrderNumber = partnerOrder,
+                RestaurantID = 1,
+                TotalValue = "250",
+                Data = new List<CustomerOrderParameterData>
+                {
+                    new CustomerOrderParameterData { DetailSerial = 1, ProductID = 3, Quantity = 1, UnitPrice = 250, Amount = 250 }
+                }
+            });
+            int orderID = placed.CustomerOrderID;
             int kotID = (await api.GenerateKOTAsync(1, 15, orderID)).KitchenOrderTicketID;
             Assert.Contains((await api.GetPendingPartnerKOTAsync(1)).Data, k => k.KitchenOrderTicketID == kotID);
 
@@ -116,7 +101,7 @@ namespace CyteZo.Tests
             }
             var before = await AmountsAsync();
 
-            int orderID = await PlaceOrderAsync("Take Away", 4, 2, 180);
+            int orderID = await TestOrders.PlaceAsync(api, "Take Away", await TestOrders.AddCustomerAsync(api, "Test Customer"), (4, 2, 180m));
             int kotID = (await api.GenerateKOTAsync(1, 10, orderID)).KitchenOrderTicketID;
             var tickets = new List<RequestGenerateBillDetail> { new RequestGenerateBillDetail { KitchenOrderTicketID = kotID } };
             var calculated = await api.TempGenerateBillAsync(new RequestTempGenerateBill { RestaurantID = 1, Data = tickets });

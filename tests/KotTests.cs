@@ -18,20 +18,7 @@ namespace CyteZo.Tests
         /// <summary>A counter order of one each of products 1..5 of the seed.</summary>
         private async Task<int> PlaceOrderAsync()
         {
-            string mobile = "8" + DateTime.Now.Ticks.ToString().Substring(9);
-            var customer = await api.AddCounterCustomerAsync(1, "Kot Tester", mobile, null);
-            decimal[] rates = { 120, 80, 220, 180, 40 };
-            var order = new CustomerOrderParameter
-            {
-                CustomerID = customer.CustomerID.ToString(),
-                OrderType = "Dine In",
-                RestaurantID = 1,
-                TotalValue = rates.Sum().ToString(),
-                Data = Enumerable.Range(1, 5).Select(p => new CustomerOrderParameterData { DetailSerial = p, ProductID = p, Quantity = 1, UnitPrice = rates[p - 1], Amount = rates[p - 1] }).ToList()
-            };
-            var placed = await api.CustomerOrderAsync(order);
-            Assert.True(placed.Success, placed.Message);
-            return placed.CustomerOrderID;
+            return await TestOrders.PlaceAsync(api, "Dine In", await TestOrders.AddCustomerAsync(api, "Kot Tester"), (1, 1, 120m), (2, 1, 80m), (3, 1, 220m), (4, 1, 180m), (5, 1, 40m));
         }
 
         private async Task<int> MakeKotAsync(int minutes)

@@ -18,7 +18,7 @@ namespace CyteZo.Tests
         [Fact]
         public async Task Counter_order_for_a_new_mobile_is_listed_with_its_total()
         {
-            string mobile = "8" + new Random().Next(100000000, 999999999);
+            string mobile = TestOrders.NewMobile();
             Assert.False((await api.ValidateCustomerAsync(1, mobile)).Success);
             var added = await api.AddCounterCustomerAsync(1, "Nila", mobile, "");
             Assert.Equal("Nila", (await api.ValidateCustomerAsync(1, mobile)).CustomerName);

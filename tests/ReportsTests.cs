@@ -28,18 +28,8 @@ namespace CyteZo.Tests
             decimal paidBefore = await PaidToday();
             decimal coffeeBefore = await UnbilledCoffeeToday();
 
-            string mobile = "8" + DateTime.Now.Ticks.ToString().Substring(9);
-            int customerID = (await api.AddCounterCustomerAsync(1, "Report Customer", mobile, null)).CustomerID;
-            var order = await api.CustomerOrderAsync(new CustomerOrderParameter
-            {
-                CustomerID = customerID.ToString(), OrderType = "Take Away", TotalValue = "200", RestaurantID = 1,
-                Data = new List<CustomerOrderParameterData>
-                {
-                    new CustomerOrderParameterData { DetailSerial = 1, ProductID = 1, Quantity = 1, UnitPrice = 120, Amount = 120 },
-                    new CustomerOrderParameterData { DetailSerial = 2, ProductID = 2, Quantity = 1, UnitPrice = 80, Amount = 80 }
-                }
-            });
-            var kot = await api.GenerateKOTAsync(1, 10, order.CustomerOrderID);
+            int orderID = await TestOrders.PlaceAsync(api, "Take Away", await TestOrders.AddCustomerAsync(api, "Report Customer"), (1, 1, 120m), (2, 1, 80m));
+            var kot = await api.GenerateKOTAsync(1, 10, orderID);
             var tickets = new List<RequestGenerateBillDetail> { new RequestGenerateBillDetail { KitchenOrderTicketID = kot.KitchenOrderTicketID } };
             var calc = await api.TempGenerateBillAsync(new RequestTempGenerateBill { RestaurantID = 1, Data = tickets });
             var bill = await api.GenerateBillAsync(new RequestGenerateBill
