@@ -38,9 +38,16 @@ namespace CyteZo
 
         private void Centre(string text)
         {
-            if (string.IsNullOrEmpty(text)) return;
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
             // Text wider than the line, such as a long address, is wrapped rather than cut.
-            if (text.Length > ReportWidth) { Wrapped(text); return; }
+            if (text.Length > ReportWidth)
+            {
+                Wrapped(text);
+                return;
+            }
             ReportTextAll.Append(TextReportHelper.CentreAllignedText(text, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
         }
@@ -66,7 +73,10 @@ namespace CyteZo
                 }
                 line = line.Length == 0 ? word : line + " " + word;
             }
-            if (line.Length > 0) Left(line);
+            if (line.Length > 0)
+            {
+                Left(line);
+            }
         }
 
         private void Line()
@@ -91,7 +101,16 @@ namespace CyteZo
             Centre(bill.CompanyName);
             Centre(bill.CompanyTagLine);
             Centre(bill.CompanyAddress);
-            Centre(string.Join(", ", new[] { bill.CompanyPhone1, bill.CompanyPhone2 }.Where(p => !string.IsNullOrEmpty(p))));
+            string phones = bill.CompanyPhone1;
+            if (string.IsNullOrEmpty(phones))
+            {
+                phones = bill.CompanyPhone2;
+            }
+            else if (!string.IsNullOrEmpty(bill.CompanyPhone2))
+            {
+                phones = phones + ", " + bill.CompanyPhone2;
+            }
+            Centre(phones);
             Centre(string.IsNullOrEmpty(bill.CompanyGSTIN) ? null : "GSTIN: " + bill.CompanyGSTIN);
             Centre(string.IsNullOrEmpty(bill.CompanyFSSAI) ? null : "FSSAI: " + bill.CompanyFSSAI);
             Centre(string.IsNullOrEmpty(bill.CompanySAC) ? null : "SAC: " + bill.CompanySAC);
@@ -109,8 +128,14 @@ namespace CyteZo
             Left("Date: " + bill.SaleInstance);
             Left("KOT No.: " + bill.KOTNumber);
             Left("SALE TYPE: " + bill.SaleType);
-            if (!string.IsNullOrEmpty(bill.CustomerName)) Left("Customer: " + bill.CustomerName);
-            if (!string.IsNullOrEmpty(bill.CustomerMobile)) Left("Mobile: " + bill.CustomerMobile);
+            if (!string.IsNullOrEmpty(bill.CustomerName))
+            {
+                Left("Customer: " + bill.CustomerName);
+            }
+            if (!string.IsNullOrEmpty(bill.CustomerMobile))
+            {
+                Left("Mobile: " + bill.CustomerMobile);
+            }
             Line();
             // 20 + 5 + 7 + 8 make the 40-character ReportWidth.
             Left(TextReportHelper.LeftAllignedText("ITEM NAME", 20) + TextReportHelper.LeftAllignedText("QTY", 5)
@@ -141,10 +166,20 @@ namespace CyteZo
         {
             Amount("Total", bill.TotalValue);
             // A discount given as an amount comes with DiscountPercent 0, so no percentage is shown.
-            if (bill.DiscountAmount != 0) Amount("Discount" + (bill.DiscountPercent != 0 ? " (" + bill.DiscountPercent.ToString("0.##") + "%)" : ""), -bill.DiscountAmount);
+            if (bill.DiscountAmount != 0 && bill.DiscountPercent != 0)
+            {
+                Amount("Discount (" + bill.DiscountPercent.ToString("0.##") + "%)", -bill.DiscountAmount);
+            }
+            else if (bill.DiscountAmount != 0)
+            {
+                Amount("Discount", -bill.DiscountAmount);
+            }
             Amount("CGST @ " + bill.CGSTRate.ToString("0.##") + "%", bill.CGSTAmount);
             Amount("SGST @ " + bill.SGSTRate.ToString("0.##") + "%", bill.SGSTAmount);
-            if (bill.PointRedeemAmount != 0) Amount("Points redeemed", -bill.PointRedeemAmount);
+            if (bill.PointRedeemAmount != 0)
+            {
+                Amount("Points redeemed", -bill.PointRedeemAmount);
+            }
             Amount("Round off", bill.RoundOff);
             Line();
             Amount("NET PAYABLE", bill.NetPayable);
@@ -154,7 +189,10 @@ namespace CyteZo
             {
                 Amount(payment.PaymentMethod, payment.PaymentAmount);
             }
-            if (bill.PointsEarned > 0) Left("Points earned: " + bill.PointsEarned);
+            if (bill.PointsEarned > 0)
+            {
+                Left("Points earned: " + bill.PointsEarned);
+            }
             Centre(bill.CompanyRemark);
         }
     }

@@ -87,7 +87,10 @@ namespace CyteZo
         /// </summary>
         public void PrintDetail()
         {
-            if (printKOTData == null) return;
+            if (printKOTData == null)
+            {
+                return;
+            }
             foreach (PrintKOT KOTData in printKOTData)
             {
                 if (FirstPage)

@@ -477,6 +477,18 @@ namespace CyteZo
         public decimal Amount { get; set; }
     }
 
+    /// <summary>
+    /// A payment line as frmBilling's grid shows it: PaymentMethod is the code sent, PaymentMode
+    /// its name.
+    /// </summary>
+    public class PaymentLine
+    {
+        public int SerialNumber { get; set; }
+        public int PaymentMethod { get; set; }
+        public string PaymentMode { get; set; }
+        public decimal PaymentAmount { get; set; }
+    }
+
     public class RequestUnBilledKOTDetail
     {
         public int DetailSerial { get; set; }

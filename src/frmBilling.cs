@@ -14,23 +14,8 @@ namespace CyteZo
 
         private List<PaymentLine> paymentLines = new List<PaymentLine>();
         private decimal netPayable;
-        // Counts the calculation requests, so an answer that arrives after a newer request was
-        // sent is dropped instead of overwriting the newer figures.
-        private int calculationCount;
 
         private StringBuilder printObject = new StringBuilder();
-
-        /// <summary>
-        /// A payment line as the grid shows it; PaymentMethod is the code sent (1 Cash, 2 Card,
-        /// 3 UPI).
-        /// </summary>
-        private class PaymentLine
-        {
-            public int SerialNumber { get; set; }
-            public int PaymentMethod { get; set; }
-            public string PaymentMode { get; set; }
-            public decimal PaymentAmount { get; set; }
-        }
 
         public frmBilling()
         {
@@ -52,7 +37,9 @@ namespace CyteZo
             {
                 var company = await _apiController.GetCompanyAsync(APIController.loggedInRestaurantID);
                 if (company != null && company.Success && company.Data != null)
+                {
                     lblPackingCharge.Text = "× ₹" + company.Data.PackingCharge.ToString("0.00");
+                }
 
                 var waiters = await _apiController.GetWaiterAsync(APIController.loggedInRestaurantID);
                 if (waiters != null && waiters.Success)
@@ -63,14 +50,15 @@ namespace CyteZo
                     cmbWaiter.SelectedIndex = -1;
                 }
 
-                var points = await _apiController.BalanceRedeemPointAsync(new RequestBalanceRedeemPoint
-                {
-                    CustomerID = APIController.gGenerateBillCustomerID,
-                    TotalAmount = APIController.gGenerateBillTotalValue,
-                    RestaurantID = APIController.loggedInRestaurantID
-                });
+                RequestBalanceRedeemPoint pointsRequest = new RequestBalanceRedeemPoint();
+                pointsRequest.CustomerID = APIController.gGenerateBillCustomerID;
+                pointsRequest.TotalAmount = APIController.gGenerateBillTotalValue;
+                pointsRequest.RestaurantID = APIController.loggedInRestaurantID;
+                var points = await _apiController.BalanceRedeemPointAsync(pointsRequest);
                 if (points != null && points.Success)
+                {
                     lblPoints.Text = "Redeemable: " + points.RedeemablePoints + " of " + points.BalancePoints;
+                }
             }
             catch (Exception ex)
             {
@@ -80,14 +68,56 @@ namespace CyteZo
             calculateBill();
         }
 
-        private static decimal? toDecimal(string text)
+        /// <summary>
+        /// The bill's inputs as they stand, for the calculation and for the bill itself. A box
+        /// left empty is sent as null; the packing quantity only when packing is ticked.
+        /// </summary>
+        private RequestTempGenerateBill readBillInputs()
         {
-            return decimal.TryParse(text, out decimal value) ? value : (decimal?)null;
+            RequestTempGenerateBill request = new RequestTempGenerateBill();
+            decimal discountPercent;
+            if (decimal.TryParse(txtDiscountPercent.Text, out discountPercent))
+            {
+                request.DiscountPercent = discountPercent;
+            }
+            decimal discountAmount;
+            if (decimal.TryParse(txtDiscountAmount.Text, out discountAmount))
+            {
+                request.DiscountAmount = discountAmount;
+            }
+            int tipAmount;
+            if (int.TryParse(txtTip.Text, out tipAmount))
+            {
+                request.TipAmount = tipAmount;
+            }
+            int pointsRedeemed;
+            if (int.TryParse(txtPoints.Text, out pointsRedeemed))
+            {
+                request.PointsRedeemed = pointsRedeemed;
+            }
+            request.IsPackingCharge = chkPacking.Checked;
+            int packingQuantity;
+            if (chkPacking.Checked && int.TryParse(txtPackingQty.Text, out packingQuantity))
+            {
+                request.PackingQuantity = packingQuantity;
+            }
+            GetWaiter waiter = cmbWaiter.SelectedItem as GetWaiter;
+            if (waiter != null)
+            {
+                request.WaiterID = waiter.WaiterID;
+            }
+            request.RestaurantID = APIController.loggedInRestaurantID;
+            request.Data = APIController.gGenerateBillDataList.Data;
+            return request;
         }
 
-        private static int? toInteger(string text)
+        /// <summary>
+        /// A line of the calculation: the caption, then the amount right-aligned on 28 characters.
+        /// </summary>
+        private static string calculationLine(string caption, double amount)
         {
-            return int.TryParse(text, out int value) ? value : (int?)null;
+            string value = amount.ToString("0.00");
+            return TextReportHelper.LeftAllignedText(caption, 28 - value.Length) + value + TextReportHelper.NewLine();
         }
 
         /// <summary>
@@ -95,41 +125,28 @@ namespace CyteZo
         /// </summary>
         private async void calculateBill()
         {
-            var request = new RequestTempGenerateBill
-            {
-                DiscountPercent = toDecimal(txtDiscountPercent.Text),
-                DiscountAmount = toDecimal(txtDiscountAmount.Text),
-                TipAmount = toInteger(txtTip.Text),
-                PointsRedeemed = toInteger(txtPoints.Text),
-                IsPackingCharge = chkPacking.Checked,
-                PackingQuantity = chkPacking.Checked ? toInteger(txtPackingQty.Text) : null,
-                WaiterID = (cmbWaiter.SelectedItem as GetWaiter)?.WaiterID,
-                RestaurantID = APIController.loggedInRestaurantID,
-                Data = APIController.gGenerateBillDataList.Data
-            };
-            int count = ++calculationCount;
             try
             {
-                var response = await _apiController.TempGenerateBillAsync(request);
-                if (count != calculationCount) return;
+                var response = await _apiController.TempGenerateBillAsync(readBillInputs());
                 if (response != null && response.Success)
                 {
-                    lblCalculation.Text =
-                        $"{"Total",-16}{response.TotalValue,12:0.00}\n" +
-                        $"{"Discount",-16}{-response.DiscountAmount,12:0.00}\n" +
-                        $"{"Packing",-16}{response.PackingCharge,12:0.00}\n" +
-                        $"{"CGST @ " + response.CGSTRate + "%",-16}{response.CGSTAmount,12:0.00}\n" +
-                        $"{"SGST @ " + response.SGSTRate + "%",-16}{response.SGSTAmount,12:0.00}\n" +
-                        $"{"Points",-16}{-response.PointRedeemAmount,12:0.00}\n" +
-                        $"{"Tip",-16}{response.TipAmount,12:0.00}\n" +
-                        $"{"Round off",-16}{response.RoundOff,12:0.00}";
+                    StringBuilder calculation = new StringBuilder();
+                    calculation.Append(calculationLine("Total", response.TotalValue));
+                    calculation.Append(calculationLine("Discount", -response.DiscountAmount));
+                    calculation.Append(calculationLine("Packing", response.PackingCharge));
+                    calculation.Append(calculationLine("CGST @ " + response.CGSTRate + "%", response.CGSTAmount));
+                    calculation.Append(calculationLine("SGST @ " + response.SGSTRate + "%", response.SGSTAmount));
+                    calculation.Append(calculationLine("Points", -response.PointRedeemAmount));
+                    calculation.Append(calculationLine("Tip", response.TipAmount));
+                    calculation.Append(calculationLine("Round off", response.RoundOff));
+                    lblCalculation.Text = calculation.ToString();
                     netPayable = (decimal)response.NetPayable;
                     lblNetPayable.Text = "NET PAYABLE : ₹" + netPayable.ToString("0.00");
                     btnGenerateBill.Enabled = true;
                 }
                 else
                 {
-                    MessageBox.Show(response?.Message ?? "Unable to calculate the bill!");
+                    MessageBox.Show(response.Message);
                     btnGenerateBill.Enabled = false;
                 }
             }
@@ -147,11 +164,22 @@ namespace CyteZo
         {
             // A new list each time: the grid keeps its position per list, which a shorter list of
             // the same instance would leave past the end.
-            dgPayments.DataSource = paymentLines.ToList();
+            dgPayments.DataSource = new List<PaymentLine>(paymentLines);
             dgPayments.Columns["PaymentMethod"].Width = 0;
-            decimal paid = paymentLines.Sum(p => p.PaymentAmount);
+            decimal paid = 0;
+            foreach (PaymentLine line in paymentLines)
+            {
+                paid = paid + line.PaymentAmount;
+            }
             lblPaid.Text = "Paid : ₹" + paid.ToString("0.00");
-            txtPaymentAmount.Text = (netPayable - paid) > 0 ? (netPayable - paid).ToString("0.00") : "";
+            if (netPayable - paid > 0)
+            {
+                txtPaymentAmount.Text = (netPayable - paid).ToString("0.00");
+            }
+            else
+            {
+                txtPaymentAmount.Text = "";
+            }
         }
 
         private void input_Changed(object sender, EventArgs e)
@@ -170,63 +198,81 @@ namespace CyteZo
             CommonFunctions.validateInteger(ref sender, ref e);
         }
 
+        /// <summary>
+        /// Adds the amount as a line of the chosen method; PaymentMethod is the code sent (1 Cash,
+        /// 2 Card, 3 UPI).
+        /// </summary>
         private void btnAddPayment_Click(object sender, EventArgs e)
         {
-            decimal? amount = toDecimal(txtPaymentAmount.Text);
-            if (amount == null || amount <= 0)
+            decimal amount;
+            if (!decimal.TryParse(txtPaymentAmount.Text, out amount) || amount <= 0)
             {
                 MessageBox.Show("Please enter the payment amount!");
                 txtPaymentAmount.Focus();
                 return;
             }
-            RadioButton method = rbCash.Checked ? rbCash : rbCard.Checked ? rbCard : rbUPI;
-            paymentLines.Add(new PaymentLine
+            PaymentLine line = new PaymentLine();
+            line.SerialNumber = paymentLines.Count + 1;
+            line.PaymentAmount = amount;
+            if (rbCash.Checked)
             {
-                SerialNumber = paymentLines.Count + 1,
-                PaymentMethod = method == rbCash ? 1 : method == rbCard ? 2 : 3,
-                PaymentMode = method.Text,
-                PaymentAmount = amount.Value
-            });
+                line.PaymentMethod = 1;
+                line.PaymentMode = rbCash.Text;
+            }
+            else if (rbCard.Checked)
+            {
+                line.PaymentMethod = 2;
+                line.PaymentMode = rbCard.Text;
+            }
+            else
+            {
+                line.PaymentMethod = 3;
+                line.PaymentMode = rbUPI.Text;
+            }
+            paymentLines.Add(line);
             showPayments();
         }
 
         private void dgPayments_RecordDeleting(object sender, RecordDeletingEventArgs e)
         {
             paymentLines.Remove((PaymentLine)dgPayments.SelectedItem);
-            for (int i = 0; i < paymentLines.Count; i++) paymentLines[i].SerialNumber = i + 1;
+            for (int i = 0; i < paymentLines.Count; i++)
+            {
+                paymentLines[i].SerialNumber = i + 1;
+            }
             showPayments();
         }
 
         private async void btnGenerateBill_Click(object sender, EventArgs e)
         {
-            decimal paid = paymentLines.Sum(p => p.PaymentAmount);
-            if (paid != netPayable)
+            RequestTempGenerateBill inputs = readBillInputs();
+            RequestGenerateBill request = new RequestGenerateBill();
+            request.DiscountPercent = inputs.DiscountPercent;
+            request.DiscountAmount = inputs.DiscountAmount;
+            request.TipAmount = inputs.TipAmount;
+            request.PointsRedeemed = inputs.PointsRedeemed;
+            request.IsPackingCharge = inputs.IsPackingCharge;
+            request.PackingQuantity = inputs.PackingQuantity;
+            request.WaiterID = inputs.WaiterID;
+            request.RestaurantID = inputs.RestaurantID;
+            request.Data = inputs.Data;
+            request.PaymentData = new List<RequestPaymentData>();
+            foreach (PaymentLine line in paymentLines)
             {
-                MessageBox.Show("Payments of ₹" + paid.ToString("0.00") + " don't add up to the net payable of ₹" + netPayable.ToString("0.00") + "!");
-                return;
+                RequestPaymentData payment = new RequestPaymentData();
+                payment.SerialNumber = line.SerialNumber;
+                payment.PaymentMethod = line.PaymentMethod;
+                payment.PaymentAmount = line.PaymentAmount;
+                request.PaymentData.Add(payment);
             }
-
-            var request = new RequestGenerateBill
-            {
-                DiscountPercent = toDecimal(txtDiscountPercent.Text),
-                DiscountAmount = toDecimal(txtDiscountAmount.Text),
-                TipAmount = toInteger(txtTip.Text),
-                PointsRedeemed = toInteger(txtPoints.Text),
-                IsPackingCharge = chkPacking.Checked,
-                PackingQuantity = chkPacking.Checked ? toInteger(txtPackingQty.Text) : null,
-                WaiterID = (cmbWaiter.SelectedItem as GetWaiter)?.WaiterID,
-                RestaurantID = APIController.loggedInRestaurantID,
-                Data = APIController.gGenerateBillDataList.Data,
-                PaymentData = paymentLines.Select(p => new RequestPaymentData { SerialNumber = p.SerialNumber, PaymentMethod = p.PaymentMethod, PaymentAmount = p.PaymentAmount }).ToList()
-            };
 
             try
             {
                 btnGenerateBill.Enabled = false;
                 var response = await _apiController.GenerateBillAsync(request);
-                if (response == null || !response.Success)
+                if (!response.Success)
                 {
-                    MessageBox.Show(response?.Message ?? "Failed to Generate Bill!");
+                    MessageBox.Show(response.Message);
                     btnGenerateBill.Enabled = true;
                     return;
                 }

@@ -58,17 +58,22 @@ namespace CyteZo
 
         private void setGridColumns()
         {
-            foreach (var column in dgPendingKOT.Columns)
-            {
-                // IDs, and as frmMarkDelivery hides them, the date and partner number, so the delay has room.
-                if (new[] { "CustomerOrderID", "KitchenOrderTicketID", "CustomerID", "TicketDate", "CustomerMobile", "PartnerOrderNumber", "IsCustomerApplication" }.Contains(column.MappingName))
-                    column.Width = 0;
-            }
+            // IDs, and as frmMarkDelivery hides them, the date and partner number, so the delay has room.
+            dgPendingKOT.Columns["CustomerOrderID"].Width = 0;
+            dgPendingKOT.Columns["KitchenOrderTicketID"].Width = 0;
+            dgPendingKOT.Columns["CustomerID"].Width = 0;
+            dgPendingKOT.Columns["TicketDate"].Width = 0;
+            dgPendingKOT.Columns["CustomerMobile"].Width = 0;
+            dgPendingKOT.Columns["PartnerOrderNumber"].Width = 0;
+            dgPendingKOT.Columns["IsCustomerApplication"].Width = 0;
         }
 
         private async void dgPendingKOT_SelectionChanged(object sender, Syncfusion.WinForms.DataGrid.Events.SelectionChangedEventArgs e)
         {
-            if (dgPendingKOT.SelectedIndex == -1) return;
+            if (dgPendingKOT.SelectedIndex == -1)
+            {
+                return;
+            }
 
             var record = dgPendingKOT.SelectedItem;
             kitchenOrderTicketID = Convert.ToInt32(dgPendingKOT.View.GetPropertyAccessProvider().GetValue(record, "KitchenOrderTicketID"));
@@ -103,7 +108,10 @@ namespace CyteZo
         private async void btnCancelKOT_Click(object sender, EventArgs e)
         {
             DialogResult confirmResult = MessageBox.Show("Are you sure you want to cancel KOT?", "Confirm Cancel KOT!!", MessageBoxButtons.YesNo);
-            if (confirmResult != DialogResult.Yes) return;
+            if (confirmResult != DialogResult.Yes)
+            {
+                return;
+            }
 
             try
             {

@@ -71,7 +71,7 @@ namespace CyteZo
                     frmMain frm = new frmMain();
                     // This screen is the one Application.Run waits on, so it is hidden, not
                     // closed, and closes when the main menu does.
-                    frm.FormClosed += (s, args) => this.Close();
+                    frm.FormClosed += new FormClosedEventHandler(this.frmMain_FormClosed);
                     frm.Show();
                     this.Hide();
                 }
@@ -84,6 +84,11 @@ namespace CyteZo
             {
                 MessageBox.Show("Error: " + ex.Message);
             }
+        }
+
+        private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            this.Close();
         }
     }
 }

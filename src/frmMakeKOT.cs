@@ -68,17 +68,21 @@ namespace CyteZo
 
         private void setGridColumns()
         {
-            foreach (var column in dgPendingOrders.Columns)
-            {
-                // IDs, and as frmCancelOrder hides them, the instance, mobile and partner number.
-                if (new[] { "CustomerOrderID", "CustomerID", "KitchenOrderTicketID", "OrderInstance", "CustomerMobile", "PartnerOrderNumber" }.Contains(column.MappingName))
-                    column.Width = 0;
-            }
+            // IDs, and as frmCancelOrder hides them, the instance, mobile and partner number.
+            dgPendingOrders.Columns["CustomerOrderID"].Width = 0;
+            dgPendingOrders.Columns["CustomerID"].Width = 0;
+            dgPendingOrders.Columns["KitchenOrderTicketID"].Width = 0;
+            dgPendingOrders.Columns["OrderInstance"].Width = 0;
+            dgPendingOrders.Columns["CustomerMobile"].Width = 0;
+            dgPendingOrders.Columns["PartnerOrderNumber"].Width = 0;
         }
 
         private async void dgPendingOrders_SelectionChanged(object sender, Syncfusion.WinForms.DataGrid.Events.SelectionChangedEventArgs e)
         {
-            if (dgPendingOrders.SelectedIndex == -1) return;
+            if (dgPendingOrders.SelectedIndex == -1)
+            {
+                return;
+            }
 
             var record = dgPendingOrders.SelectedItem;
             customerOrderID = Convert.ToInt32(dgPendingOrders.View.GetPropertyAccessProvider().GetValue(record, "CustomerOrderID"));

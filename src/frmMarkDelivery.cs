@@ -298,6 +298,7 @@ namespace CyteZo
                     PrintFormatPartnerKOT.kotDate = response.TicketInstance;
                     PrintFormatPartnerKOT.partnerName = response.PartnerName;
                     PrintFormatPartnerKOT.partnerOrderNumber = response.PartnerOrderNumber;
+                    PrintFormatPartnerKOT.saleType = response.TicketType;
                     PrintFormatPartnerKOT.isSpoonNapkin = Convert.ToBoolean(response.IsNoSpoon);
                 }
                 else

@@ -22,7 +22,6 @@ namespace CyteZo
             btnBack = new Syncfusion.WinForms.Controls.SfButton();
             lblLoading = new Label();
             panel2 = new Panel();
-            btnReset = new Syncfusion.WinForms.Controls.SfButton();
             btnPlaceOrder = new Syncfusion.WinForms.Controls.SfButton();
             panel3 = new Panel();
             gbCustomer = new GroupBox();
@@ -107,24 +106,10 @@ namespace CyteZo
             // panel2
             // 
             panel2.BackColor = Color.Bisque;
-            panel2.Controls.Add(btnReset);
             panel2.Controls.Add(btnPlaceOrder);
             panel2.Dock = DockStyle.Bottom;
             panel2.Name = "panel2";
             panel2.Size = new Size(1200, 58);
-            // 
-            // btnReset
-            // 
-            btnReset.BackColor = Color.SaddleBrown;
-            btnReset.Font = new Font("Segoe UI Semibold", 14F, FontStyle.Regular, GraphicsUnit.Point);
-            btnReset.ForeColor = Color.White;
-            btnReset.Location = new Point(12, 6);
-            btnReset.Name = "btnReset";
-            btnReset.Size = new Size(159, 46);
-            btnReset.Style.Image = Properties.Resources.icons8_create_24;
-            btnReset.Text = "New Order";
-            btnReset.TextAlign = ContentAlignment.MiddleRight;
-            btnReset.Click += btnReset_Click;
             // 
             // btnPlaceOrder
             // 
@@ -473,7 +458,6 @@ namespace CyteZo
         private Syncfusion.WinForms.Controls.SfButton btnBack;
         private Label lblLoading;
         private Panel panel2;
-        private Syncfusion.WinForms.Controls.SfButton btnReset;
         private Syncfusion.WinForms.Controls.SfButton btnPlaceOrder;
         private Panel panel3;
         private GroupBox gbCustomer;

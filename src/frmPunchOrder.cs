@@ -65,7 +65,10 @@ namespace CyteZo
         /// </summary>
         private async Task findCustomer()
         {
-            if (customerID != 0 || !CommonFunctions.IsValidPhoneNumber(txtMobileNumber.Text)) return;
+            if (customerID != 0 || !CommonFunctions.IsValidPhoneNumber(txtMobileNumber.Text))
+            {
+                return;
+            }
             try
             {
                 ValidCustomerResponse response = await _apiController.ValidateCustomerAsync(APIController.loggedInRestaurantID, txtMobileNumber.Text);
@@ -126,20 +129,62 @@ namespace CyteZo
         /// Adds qty of the product to the cart and to the order lines at the given rate. A repeat
         /// merges into its row, whose amount is worked out again from the full quantity: 2 added,
         /// then 3 more at 50, gives 5 and 250. frmPunchPartnerOrder calls it with the partner rate.
+        /// The cart and the order lines grow and shrink together, a row each for a product, so a
+        /// row's index in the one is its index in the other.
         /// </summary>
         internal static void addToCart(List<OrderSummary> orderSummary, List<CustomerOrderParameterData> orderData, Product product, int qty, decimal rate, string remarks)
         {
-            OrderSummary order = orderSummary.Find(o => o.Code == product.ProductId);
-            CustomerOrderParameterData line = orderData.Find(d => d.ProductID == product.ProductId);
-            if (order == null)
+            int index = -1;
+            int detailSerial = 0;
+            for (int i = 0; i < orderSummary.Count; i++)
             {
-                order = new OrderSummary { Code = product.ProductId, ProductName = product.ProductName };
-                line = new CustomerOrderParameterData { DetailSerial = orderData.Select(d => d.DetailSerial).DefaultIfEmpty().Max() + 1, ProductID = product.ProductId, UnitPrice = rate, Remarks = remarks };
-                orderSummary.Add(order);
-                orderData.Add(line);
+                if (orderSummary[i].Code == product.ProductId)
+                {
+                    index = i;
+                }
+                if (orderData[i].DetailSerial > detailSerial)
+                {
+                    detailSerial = orderData[i].DetailSerial;
+                }
             }
-            order.Quantity = line.Quantity = order.Quantity + qty;
-            order.Amount = line.Amount = order.Quantity * rate;
+
+            if (index == -1)
+            {
+                OrderSummary order = new OrderSummary();
+                order.Code = product.ProductId;
+                order.ProductName = product.ProductName;
+                orderSummary.Add(order);
+
+                CustomerOrderParameterData line = new CustomerOrderParameterData();
+                line.DetailSerial = detailSerial + 1;
+                line.ProductID = product.ProductId;
+                line.UnitPrice = rate;
+                line.Remarks = remarks;
+                orderData.Add(line);
+
+                index = orderSummary.Count - 1;
+            }
+
+            orderSummary[index].Quantity = orderSummary[index].Quantity + qty;
+            orderSummary[index].Amount = orderSummary[index].Quantity * rate;
+            orderData[index].Quantity = orderSummary[index].Quantity;
+            orderData[index].Amount = orderSummary[index].Amount;
+        }
+
+        /// <summary>
+        /// Takes the product's row out of the cart and its line out of the order.
+        /// </summary>
+        internal static void removeFromCart(List<OrderSummary> orderSummary, List<CustomerOrderParameterData> orderData, int productCode)
+        {
+            for (int i = 0; i < orderSummary.Count; i++)
+            {
+                if (orderSummary[i].Code == productCode)
+                {
+                    orderSummary.RemoveAt(i);
+                    orderData.RemoveAt(i);
+                    return;
+                }
+            }
         }
 
         /// <summary>
@@ -150,7 +195,11 @@ namespace CyteZo
         {
             dgOrderSummary.DataSource = null;
             dgOrderSummary.DataSource = orderSummary;
-            totalAmount = orderSummary.Sum(o => o.Amount);
+            totalAmount = 0;
+            foreach (OrderSummary order in orderSummary)
+            {
+                totalAmount = totalAmount + order.Amount;
+            }
             lblTotalAmount.Text = totalAmount.ToString();
             lblPackets.Text = orderSummary.Count.ToString();
         }
@@ -177,8 +226,7 @@ namespace CyteZo
         {
             var productCodeValue = dgOrderSummary.View.GetPropertyAccessProvider().GetValue(dgOrderSummary.SelectedItem, "Code");
             int productCode = Convert.ToInt32(productCodeValue);
-            orderSummary.RemoveAll(o => o.Code == productCode);
-            parameters.Data.RemoveAll(d => d.ProductID == productCode);
+            frmPunchOrder.removeFromCart(orderSummary, parameters.Data, productCode);
             showCart();
         }
 
@@ -188,8 +236,14 @@ namespace CyteZo
         /// </summary>
         private async void btnPlaceOrder_Click(object sender, EventArgs e)
         {
-            if (orderSummary.Count == 0) MessageBox.Show("Please add a product to the order!");
-            else if (!CommonFunctions.IsValidPhoneNumber(txtMobileNumber.Text)) MessageBox.Show("Please enter a valid 10 digit Mobile Number!");
+            if (orderSummary.Count == 0)
+            {
+                MessageBox.Show("Please add a product to the order!");
+            }
+            else if (!CommonFunctions.IsValidPhoneNumber(txtMobileNumber.Text))
+            {
+                MessageBox.Show("Please enter a valid 10 digit Mobile Number!");
+            }
             else
             {
                 try
@@ -249,16 +303,6 @@ namespace CyteZo
                     MessageBox.Show("Error: " + ex.Message);
                 }
             }
-        }
-
-        /// <summary>
-        /// New Order throws away all order state by replacing this form with a fresh instance.
-        /// </summary>
-        private void btnReset_Click(object sender, EventArgs e)
-        {
-            frmPunchOrder frm = new frmPunchOrder();
-            frm.Show();
-            this.Close();
         }
 
         private void txtQty_TextChanged(object sender, EventArgs e)

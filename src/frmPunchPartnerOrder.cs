@@ -85,7 +85,11 @@ namespace CyteZo
         {
             dgOrderSummary.DataSource = null;
             dgOrderSummary.DataSource = orderSummary;
-            totalAmount = orderSummary.Sum(o => o.Amount);
+            totalAmount = 0;
+            foreach (OrderSummary order in orderSummary)
+            {
+                totalAmount = totalAmount + order.Amount;
+            }
             lblTotalAmount.Text = totalAmount.ToString();
             lblPackets.Text = orderSummary.Count.ToString();
         }
@@ -112,8 +116,7 @@ namespace CyteZo
         {
             var productCodeValue = dgOrderSummary.View.GetPropertyAccessProvider().GetValue(dgOrderSummary.SelectedItem, "Code");
             int productCode = Convert.ToInt32(productCodeValue);
-            orderSummary.RemoveAll(o => o.Code == productCode);
-            parameters.Data.RemoveAll(d => d.ProductID == productCode);
+            frmPunchOrder.removeFromCart(orderSummary, parameters.Data, productCode);
             showCart();
         }
 
@@ -125,10 +128,22 @@ namespace CyteZo
         {
             GetOnlinePartner partner = cmbPartner.SelectedItem as GetOnlinePartner;
 
-            if (orderSummary.Count == 0) MessageBox.Show("Please add a product to the order!");
-            else if (partner == null) MessageBox.Show("Please select the Online Partner!");
-            else if (txtPartnerOrderNumber.Text.Trim() == "") MessageBox.Show("Please enter the Partner Order Number!");
-            else if (txtMobileNumber.Text != "" && !CommonFunctions.IsValidPhoneNumber(txtMobileNumber.Text)) MessageBox.Show("Please enter a valid 10 digit Mobile Number!");
+            if (orderSummary.Count == 0)
+            {
+                MessageBox.Show("Please add a product to the order!");
+            }
+            else if (partner == null)
+            {
+                MessageBox.Show("Please select the Online Partner!");
+            }
+            else if (txtPartnerOrderNumber.Text.Trim() == "")
+            {
+                MessageBox.Show("Please enter the Partner Order Number!");
+            }
+            else if (txtMobileNumber.Text != "" && !CommonFunctions.IsValidPhoneNumber(txtMobileNumber.Text))
+            {
+                MessageBox.Show("Please enter a valid 10 digit Mobile Number!");
+            }
             else
             {
                 parameters.CustomerID = "0";
@@ -161,16 +176,6 @@ namespace CyteZo
                     MessageBox.Show("Error: " + ex.Message);
                 }
             }
-        }
-
-        /// <summary>
-        /// New Order throws away all order state by replacing this form with a fresh instance.
-        /// </summary>
-        private void btnReset_Click(object sender, EventArgs e)
-        {
-            frmPunchPartnerOrder frm = new frmPunchPartnerOrder();
-            frm.Show();
-            this.Close();
         }
 
         private void txtQty_TextChanged(object sender, EventArgs e)

@@ -45,14 +45,22 @@ namespace CyteZo
                 MessageBox.Show(emptyMessage);
                 dgReport.DataSource = null;
             }
-            label3.Visible = txtGrandTotal.Visible = showTotal;
-            btnReprint.Enabled = btnCancelBill.Enabled = title == "SALE BILLS";
+            label3.Visible = showTotal;
+            txtGrandTotal.Visible = showTotal;
+            btnReprint.Enabled = false;
+            btnCancelBill.Enabled = false;
         }
 
         private void setGridColumns()
         {
-            foreach (string name in new[] { "SaleBillID", "CustomerID", "CustomerOrderID", "KitchenOrderTicketID" })
-                if (dgReport.Columns[name] != null) dgReport.Columns[name].Width = 0;
+            string[] idColumns = { "SaleBillID", "CustomerID", "CustomerOrderID", "KitchenOrderTicketID" };
+            foreach (string name in idColumns)
+            {
+                if (dgReport.Columns[name] != null)
+                {
+                    dgReport.Columns[name].Width = 0;
+                }
+            }
         }
 
         private void btnSalesTypeSummary_Click(object sender, EventArgs e)
@@ -127,6 +135,9 @@ namespace CyteZo
             {
                 showReport("SALE BILLS", false, null, $"Error: {ex.Message}", false);
             }
+            // Reprint and Cancel Bill work on the sale bill list only.
+            btnReprint.Enabled = true;
+            btnCancelBill.Enabled = true;
         }
 
         private async void btnUnbilledKOTs_Click(object sender, EventArgs e)
@@ -159,7 +170,10 @@ namespace CyteZo
 
         private int selectedSaleBillID()
         {
-            if (dgReport.SelectedIndex == -1) return 0;
+            if (dgReport.SelectedIndex == -1)
+            {
+                return 0;
+            }
             return Convert.ToInt32(dgReport.View.GetPropertyAccessProvider().GetValue(dgReport.SelectedItem, "SaleBillID"));
         }
 

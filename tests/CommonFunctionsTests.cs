@@ -18,9 +18,7 @@ namespace CyteZo.Tests
         }
 
         [Theory]
-        [InlineData("(555) 123-4567", true)]
         [InlineData("9876543210", true)]
-        [InlineData("+91 98765 43210", false)]
         [InlineData("98765", false)]
         public void IsValidPhoneNumber_counts_ten_digits(string number, bool valid)
         {

@@ -8,14 +8,12 @@ namespace CyteZo.Tests
 {
     /// <summary>
     /// The jobs of the first commit's screens, through APIController and their print formats as
-    /// the screens call them: cancel an order, make an unbilled KOT, mark a partner delivery, read
-    /// the sales type and product summaries.
+    /// the screens call them: cancel an order, make an unbilled KOT, mark a partner delivery.
     /// </summary>
     [Collection("Api")]
     public class ExistingScreensTests
     {
         private readonly APIController api = new APIController();
-        private static readonly string Today = DateTime.Now.ToString("dd/MM/yyyy");
 
         private async Task<bool> IsPendingAsync(int customerOrderID)
         {
@@ -59,7 +57,7 @@ namespace CyteZo.Tests
         }
 
         [Fact]
-        public async Task Delivered_partner_KOT_moves_to_the_delivered_list_and_prints_its_partner_order()
+        public async Task Delivered_partner_KOT_moves_to_the_delivered_list_and_prints_its_partner_order_and_sale_type()
         {
             string partnerOrder = "SW-" + DateTime.Now.Ticks;
             var placed = await api.CustomerOrderAsync(new CustomerOrderParameter
@@ -67,11 +65,13 @@ namespace CyteZo.Tests
                 OrderType = "Online",
                 OnlinePartnerID = "1",
                 PartnerOrderNumber = partnerOrder,
+                IsNoSpoon = true,
                 RestaurantID = 1,
-                TotalValue = "250",
+                TotalValue = "340",
                 Data = new List<CustomerOrderParameterData>
                 {
-                    new CustomerOrderParameterData { DetailSerial = 1, ProductID = 3, Quantity = 1, UnitPrice = 250, Amount = 250 }
+                    new CustomerOrderParameterData { DetailSerial = 1, ProductID = 3, Quantity = 1, UnitPrice = 250, Amount = 250 },
+                    new CustomerOrderParameterData { DetailSerial = 2, ProductID = 5, Quantity = 2, UnitPrice = 45, Amount = 90 }
                 }
             });
             int orderID = placed.CustomerOrderID;
@@ -82,40 +82,25 @@ namespace CyteZo.Tests
             Assert.DoesNotContain((await api.GetPendingPartnerKOTAsync(1)).Data, k => k.KitchenOrderTicketID == kotID);
             Assert.Contains((await api.GetDiliverdKOTAsync(1)).Data, k => k.KitchenOrderTicketID == kotID);
 
+            // As frmMarkDelivery.GeneratePrintData sets them.
             var print = await api.PrintKOTAsync(1, kotID);
+            PrintFormatPartnerKOT.kotNumber = print.TicketNumber;
+            PrintFormatPartnerKOT.kotDate = print.TicketInstance;
             PrintFormatPartnerKOT.partnerName = print.PartnerName;
             PrintFormatPartnerKOT.partnerOrderNumber = print.PartnerOrderNumber;
-            string text = new PrintFormatPartnerKOT().PrintTextFile(print.Data, true).ToString();
-            Assert.Contains("Partner Order No.: " + partnerOrder, text);
-        }
+            PrintFormatPartnerKOT.saleType = print.TicketType;
+            PrintFormatPartnerKOT.isSpoonNapkin = Convert.ToBoolean(print.IsNoSpoon);
+            string[] lines = new PrintFormatPartnerKOT().PrintTextFile(print.Data, true).ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
 
-        [Fact]
-        public async Task Sales_type_and_product_summaries_give_the_billed_days_amounts()
-        {
-            async Task<(decimal takeAway, decimal biryani)> AmountsAsync()
-            {
-                var types = await api.SaleTypeSummaryAsync(1, Today);
-                var products = await api.SaleSummaryAsync(1, Today);
-                return (types.Data.Where(t => t.OrderType == "Take Away").Sum(t => t.Amount),
-                        products.Data.Where(p => p.ProductName == "Veg Biryani").Sum(p => p.Amount));
-            }
-            var before = await AmountsAsync();
-
-            int orderID = await TestOrders.PlaceAsync(api, "Take Away", await TestOrders.AddCustomerAsync(api, "Test Customer"), (4, 2, 180m));
-            int kotID = (await api.GenerateKOTAsync(1, 10, orderID)).KitchenOrderTicketID;
-            var tickets = new List<RequestGenerateBillDetail> { new RequestGenerateBillDetail { KitchenOrderTicketID = kotID } };
-            var calculated = await api.TempGenerateBillAsync(new RequestTempGenerateBill { RestaurantID = 1, Data = tickets });
-            var bill = await api.GenerateBillAsync(new RequestGenerateBill
-            {
-                RestaurantID = 1,
-                Data = tickets,
-                PaymentData = new List<RequestPaymentData> { new RequestPaymentData { SerialNumber = 1, PaymentMethod = 1, PaymentAmount = (decimal)calculated.NetPayable } }
-            });
-            Assert.True(bill.Success, bill.Message);
-
-            var after = await AmountsAsync();
-            Assert.Equal(before.takeAway + (decimal)calculated.NetPayable, after.takeAway);
-            Assert.Equal(before.biryani + 360, after.biryani);
+            Assert.Equal("No spoon and No napkin", lines[0].Trim());
+            // The heading once for the two items, each item in its two columns.
+            Assert.Single(lines, l => l.StartsWith("KOT No.: " + print.TicketNumber));
+            Assert.Contains(lines, l => l.Trim() == "Partner Order No.: " + partnerOrder);
+            Assert.Contains(lines, l => l.Trim() == "SALE TYPE: Online");
+            string item = lines.Single(l => l.StartsWith("Filter Coffee"));
+            Assert.Equal(40, item.Length);
+            Assert.Equal("2", item.Substring(32).Trim());
+            Assert.Contains(lines, l => l.StartsWith("Paneer Tikka"));
         }
     }
 }

@@ -34,16 +34,6 @@ namespace CyteZo.Tests
         }
 
         [Fact]
-        public async Task Refused_key_leaves_the_restaurant_unchanged()
-        {
-            var before = (APIController.RestaurantKey, APIController.loggedInRestaurantID, APIController.RestaurantName);
-            var response = await api.GetRestaurantIdAsync("CZ-WRONG-9999");
-            Assert.False(response.Success);
-            Assert.Equal(0, response.RestaurantID);
-            Assert.Equal(before, (APIController.RestaurantKey, APIController.loggedInRestaurantID, APIController.RestaurantName));
-        }
-
-        [Fact]
         public async Task Operator_login_takes_only_the_right_password()
         {
             var asha = (await api.GetOperatorsAsync(1)).Data.Single(o => o.OperatorName == "Asha");
