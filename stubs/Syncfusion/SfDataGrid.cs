@@ -41,6 +41,8 @@ namespace Syncfusion.WinForms.DataGrid
             grid.DataBindingComplete += (s, e) => { grid.ClearSelection(); FitColumns(); };
             grid.ColumnStateChanged += (s, e) => FitColumns();
             grid.Resize += (s, e) => FitColumns();
+            // A click gives the grid the focus, so Delete reaches Grid_KeyDown after a message box.
+            grid.MouseDown += (s, e) => grid.Focus();
             grid.KeyDown += Grid_KeyDown;
             Controls.Add(grid);
         }
