@@ -18,7 +18,7 @@ namespace CyteZo.ApiServer
     {
         public static void Main(string[] args)
         {
-            int port = args.Length > 0 ? int.Parse(args[0]) : 5099;
+            int port = int.Parse(args[0]);
             new ApiServer().Start(port);
             Console.WriteLine($"API stand-in on http://127.0.0.1:{port}/Api/ (stop with Ctrl+C)");
             Thread.Sleep(Timeout.Infinite);
@@ -180,8 +180,7 @@ namespace CyteZo.ApiServer
             Add<GetCustomerOrderDetailResponse>("GetCustomerOrderDetail/", (q, r) =>
             {
                 var o = Ord(q.Int("customerOrderID"));
-                var time = o.Kot?.Time ?? o.Time;
-                r.TicketNumber = o.Kot?.Number ?? o.Number.ToString(); r.TicketDate = D(time); r.TicketInstance = T(time); r.TicketType = o.Type;
+                r.TicketNumber = o.Kot?.Number ?? o.Number.ToString();
                 r.CustomerName = o.Name; r.CustomerMobile = o.Mobile; r.PartnerName = PartnerName(o); r.PartnerOrderNumber = o.PartnerOrderNumber;
                 r.TotalValue = (double)o.Total;
                 r.Data = o.Lines.Select(l => new GetCustomerOrderDetail { ProductName = l.ProductName, Quantity = l.Quantity, UnitPrice = (double)l.UnitPrice, Amount = (double)l.Amount, Remarks = l.Remarks }).ToList();
@@ -221,12 +220,7 @@ namespace CyteZo.ApiServer
             }).ToList(), "No pending KOTs"));
             Add<GetDelayKOTResponse>("GetDelayKOT/", (q, r) =>
             {
-                var open = kots.Where(k => k.Order != null && k.Open).ToList();
-                r.PendingCustomerOrder = orders.Count(o => o.Kot == null && !o.Cancelled);
-                r.PendingPartnerKOT = open.Count(k => k.Partner);
-                r.PendingKOT = open.Count - r.PendingPartnerKOT;
-                r.PendingOrder = r.PendingCustomerOrder + open.Count;
-                return Rows(r.Data = open.Select(k => new GetDelayKOT
+                return Rows(r.Data = kots.Where(k => k.Order != null && k.Open).Select(k => new GetDelayKOT
                 {
                     CustomerOrderID = k.Order.ID, KitchenOrderTicketID = k.ID, TicketNumber = k.Number, TicketDate = D(k.Time), TicketInstance = T(k.Time),
                     TicketType = k.Type, IsDelay = DateTime.Now > k.Due, DelayDuration = Late(k), CustomerID = k.Order.CustomerID, CustomerName = k.Order.Name,
@@ -252,18 +246,15 @@ namespace CyteZo.ApiServer
             Add<GetKotDetailResponse>("GetKotDetail/", (q, r) =>
             {
                 var k = Ticket(q.Int("kitchenOrderTicketID"));
-                r.TicketNumber = k.Number; r.TicketDate = D(k.Time); r.TicketInstance = T(k.Time); r.TicketType = k.Type; r.AuthorityName = k.Authority;
-                r.CustomerName = k.Order?.Name; r.CustomerMobile = k.Order?.Mobile; r.PartnerName = PartnerName(k.Order); r.PartnerOrderNumber = k.Order?.PartnerOrderNumber;
-                r.TotalValue = (double)k.Total;
+                r.TicketNumber = k.Number; r.CustomerName = k.Order?.Name; r.CustomerMobile = k.Order?.Mobile; r.TotalValue = (double)k.Total;
                 r.Data = k.Lines.Select(l => new GetKotDetail { ProductName = l.ProductName, Quantity = l.Quantity, UnitPrice = (double)l.UnitPrice, Amount = (double)l.Amount, Remarks = l.Remarks }).ToList();
                 return "KOT found";
             });
             Add<PrintKOTResponse>("PrintKOT/", (q, r) =>
             {
                 var k = Ticket(q.Int("kitchenOrderTicketID"));
-                r.CustomerOrderID = k.Order?.ID ?? 0; r.KitchenOrderTicketID = k.ID; r.TicketNumber = k.Number; r.TicketDate = D(k.Time); r.TicketInstance = T(k.Time);
-                r.TicketType = k.Type; r.AuthorityName = k.Authority; r.CustomerID = k.Order?.CustomerID ?? 0; r.CustomerName = k.Order?.Name; r.CustomerMobile = k.Order?.Mobile;
-                r.PartnerName = PartnerName(k.Order); r.PartnerOrderNumber = k.Order?.PartnerOrderNumber; r.TotalValue = k.Total; r.IsNoSpoon = k.Order?.NoSpoon ?? false;
+                r.TicketNumber = k.Number; r.TicketInstance = T(k.Time); r.TicketType = k.Type; r.AuthorityName = k.Authority; r.CustomerName = k.Order?.Name;
+                r.PartnerName = PartnerName(k.Order); r.PartnerOrderNumber = k.Order?.PartnerOrderNumber; r.IsNoSpoon = k.Order?.NoSpoon ?? false;
                 r.Data = k.Lines.Select(l => new PrintKOT { ProductName = l.ProductName, Quantity = l.Quantity }).ToList();
                 return "KOT found";
             });
@@ -320,9 +311,9 @@ namespace CyteZo.ApiServer
             {
                 var b = SaleBill(q.Int("saleBillId")); var c = b.Calc; var o = b.Kots[0].Order;
                 r.CompanyName = co.CompanyName; r.CompanySAC = co.SAC; r.CompanyTagLine = co.TagLine; r.CompanyGSTIN = co.GSTIN; r.CompanyPhone1 = co.Phone1;
-                r.CompanyPhone2 = co.Phone2; r.CompanyAddress = co.CompanyAddress; r.CompanyCCNumber = co.CCNumber; r.CompanyFSSAI = co.FSSAI; r.CompanyRemark = co.Remark;
-                r.SaleBillID = b.ID; r.BillNumber = b.ID; r.TaxInvoiceNumber = b.TaxInvoice; r.SaleDate = D(b.Time); r.SaleInstance = T(b.Time); r.SaleType = o.Type;
-                r.CustomerID = o.CustomerID; r.CustomerName = o.Name; r.CustomerMobile = o.Mobile; r.TotalValue = c.TotalValue; r.CGSTRate = c.CGSTRate; r.SGSTRate = c.SGSTRate;
+                r.CompanyPhone2 = co.Phone2; r.CompanyAddress = co.CompanyAddress; r.CompanyFSSAI = co.FSSAI; r.CompanyRemark = co.Remark;
+                r.BillNumber = b.ID; r.TaxInvoiceNumber = b.TaxInvoice; r.SaleInstance = T(b.Time); r.SaleType = o.Type;
+                r.CustomerName = o.Name; r.CustomerMobile = o.Mobile; r.TotalValue = c.TotalValue; r.CGSTRate = c.CGSTRate; r.SGSTRate = c.SGSTRate;
                 r.CGSTAmount = c.CGSTAmount; r.SGSTAmount = c.SGSTAmount; r.DiscountPercent = c.DiscountPercent; r.DiscountAmount = c.DiscountAmount; r.NetPayable = c.NetPayable;
                 r.PointsEarned = b.PointsEarned; r.PointRedeemAmount = c.PointRedeemAmount; r.RoundOff = c.RoundOff; r.KOTNumber = string.Join(", ", b.Kots.Select(k => k.Number));
                 r.NetPayableInWords = "Rupees " + Words((long)c.NetPayable) + " Only";
