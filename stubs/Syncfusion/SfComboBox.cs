@@ -56,10 +56,10 @@ namespace Syncfusion.WinForms.ListView
 
 namespace Syncfusion.WinForms.ListView.Enums
 {
-    public enum AutoCompleteSuggestMode { StartsWith, Contains }
+    public enum AutoCompleteSuggestMode { Contains }
 }
 
 namespace Syncfusion.WinForms.Core.Enums
 {
-    public enum PopupRelativeAlignment { Left, Center, Right }
+    public enum PopupRelativeAlignment { Center }
 }

@@ -86,7 +86,7 @@ namespace Syncfusion.WinForms.DataGrid
         public GridSelectionMode SelectionMode
         {
             get => grid.MultiSelect ? GridSelectionMode.Extended : GridSelectionMode.Single;
-            set => grid.MultiSelect = value == GridSelectionMode.Extended || value == GridSelectionMode.Multiple;
+            set => grid.MultiSelect = value == GridSelectionMode.Extended;
         }
 
         public bool AllowEditing { get => !grid.ReadOnly; set => grid.ReadOnly = !value; }
@@ -248,11 +248,11 @@ namespace Syncfusion.WinForms.DataGrid.Events
 
 namespace Syncfusion.WinForms.DataGrid.Enums
 {
-    public enum AutoSizeColumnsMode { None, Fill, LastColumnFill, AllCells }
+    public enum AutoSizeColumnsMode { None, Fill, LastColumnFill }
 
-    public enum RowPosition { None, Top, Bottom }
+    public enum RowPosition { Top, Bottom }
 
-    public enum GridSelectionMode { None, Single, Multiple, Extended }
+    public enum GridSelectionMode { Single, Extended }
 }
 
 namespace Syncfusion.WinForms.DataGrid.Styles
