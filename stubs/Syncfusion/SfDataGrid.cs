@@ -140,9 +140,8 @@ namespace Syncfusion.WinForms.DataGrid
         {
             if (e.KeyCode != Keys.Delete || !AllowDeleting || SelectedItem == null) return;
             var item = SelectedItem;
-            var args = new RecordDeletingEventArgs(new List<object> { item });
-            RecordDeleting?.Invoke(this, args);
-            if (!args.Cancel && DataSource is IList list && list.Contains(item))
+            RecordDeleting?.Invoke(this, new RecordDeletingEventArgs());
+            if (DataSource is IList list && list.Contains(item))
             {
                 list.Remove(item);
                 DataSource = list;
@@ -235,14 +234,8 @@ namespace Syncfusion.WinForms.DataGrid.Events
     {
     }
 
-    public class RecordDeletingEventArgs : CancelEventArgs
+    public class RecordDeletingEventArgs : EventArgs
     {
-        public RecordDeletingEventArgs(IList<object> items)
-        {
-            Items = items;
-        }
-
-        public IList<object> Items { get; }
     }
 }
 
