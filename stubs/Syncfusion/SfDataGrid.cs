@@ -186,8 +186,6 @@ namespace Syncfusion.WinForms.DataGrid
             this.column = column;
         }
 
-        public string MappingName => column.DataPropertyName;
-
         /// <summary>0 hides the column; the data stays in the bound record.</summary>
         public double Width
         {
