@@ -41,6 +41,8 @@ namespace Syncfusion.WinForms.DataGrid
             grid.DataBindingComplete += (s, e) => { grid.ClearSelection(); FitColumns(); };
             grid.ColumnStateChanged += (s, e) => FitColumns();
             grid.Resize += (s, e) => FitColumns();
+            // A click gives the grid the focus, so Delete reaches Grid_KeyDown after a message box.
+            grid.MouseDown += (s, e) => grid.Focus();
             grid.KeyDown += Grid_KeyDown;
             Controls.Add(grid);
         }
@@ -84,7 +86,7 @@ namespace Syncfusion.WinForms.DataGrid
         public GridSelectionMode SelectionMode
         {
             get => grid.MultiSelect ? GridSelectionMode.Extended : GridSelectionMode.Single;
-            set => grid.MultiSelect = value == GridSelectionMode.Extended || value == GridSelectionMode.Multiple;
+            set => grid.MultiSelect = value == GridSelectionMode.Extended;
         }
 
         public bool AllowEditing { get => !grid.ReadOnly; set => grid.ReadOnly = !value; }
@@ -138,9 +140,8 @@ namespace Syncfusion.WinForms.DataGrid
         {
             if (e.KeyCode != Keys.Delete || !AllowDeleting || SelectedItem == null) return;
             var item = SelectedItem;
-            var args = new RecordDeletingEventArgs(new List<object> { item });
-            RecordDeleting?.Invoke(this, args);
-            if (!args.Cancel && DataSource is IList list && list.Contains(item))
+            RecordDeleting?.Invoke(this, new RecordDeletingEventArgs());
+            if (DataSource is IList list && list.Contains(item))
             {
                 list.Remove(item);
                 DataSource = list;
@@ -184,8 +185,6 @@ namespace Syncfusion.WinForms.DataGrid
         {
             this.column = column;
         }
-
-        public string MappingName => column.DataPropertyName;
 
         /// <summary>0 hides the column; the data stays in the bound record.</summary>
         public double Width
@@ -233,24 +232,18 @@ namespace Syncfusion.WinForms.DataGrid.Events
     {
     }
 
-    public class RecordDeletingEventArgs : CancelEventArgs
+    public class RecordDeletingEventArgs : EventArgs
     {
-        public RecordDeletingEventArgs(IList<object> items)
-        {
-            Items = items;
-        }
-
-        public IList<object> Items { get; }
     }
 }
 
 namespace Syncfusion.WinForms.DataGrid.Enums
 {
-    public enum AutoSizeColumnsMode { None, Fill, LastColumnFill, AllCells }
+    public enum AutoSizeColumnsMode { None, Fill, LastColumnFill }
 
-    public enum RowPosition { None, Top, Bottom }
+    public enum RowPosition { Top, Bottom }
 
-    public enum GridSelectionMode { None, Single, Multiple, Extended }
+    public enum GridSelectionMode { Single, Extended }
 }
 
 namespace Syncfusion.WinForms.DataGrid.Styles
