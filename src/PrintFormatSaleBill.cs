@@ -166,13 +166,14 @@ namespace CyteZo
         {
             Amount("Total", bill.TotalValue);
             // A discount given as an amount comes with DiscountPercent 0, so no percentage is shown.
-            if (bill.DiscountAmount != 0 && bill.DiscountPercent != 0)
+            if (bill.DiscountAmount != 0)
             {
-                Amount("Discount (" + bill.DiscountPercent.ToString("0.##") + "%)", -bill.DiscountAmount);
-            }
-            else if (bill.DiscountAmount != 0)
-            {
-                Amount("Discount", -bill.DiscountAmount);
+                string caption = "Discount";
+                if (bill.DiscountPercent != 0)
+                {
+                    caption = caption + " (" + bill.DiscountPercent.ToString("0.##") + "%)";
+                }
+                Amount(caption, -bill.DiscountAmount);
             }
             Amount("CGST @ " + bill.CGSTRate.ToString("0.##") + "%", bill.CGSTAmount);
             Amount("SGST @ " + bill.SGSTRate.ToString("0.##") + "%", bill.SGSTAmount);
