@@ -23,9 +23,8 @@ public class CommonFunctions
         {
             if (readConfig)
             {
-                // The reader is not disposed if a read throws, so the file handle stays open until
-                // collected.
-                StreamReader file = new(CommonFunctions.KeyFileName);
+                // The using declaration closes the reader when a read throws, too.
+                using StreamReader file = new(CommonFunctions.KeyFileName);
                 APIController.RestaurantKey = file.ReadLine();
                 // Convert.ToInt32 turns a missing line (null) into 0, but throws on text that is
                 // not a number.
@@ -99,8 +98,8 @@ public class CommonFunctions
         string Command = $"notepad {tempFileName}";
         try
         {
-            // A write failure is only logged, so notepad is still started on an old file or a
-            // missing one.
+            // A write failure is shown and nothing is opened, so notepad never shows an old file
+            // or a missing one.
             StreamWriter file = new StreamWriter(tempFileName);//text file name
             file.Write(ReportTextAll.ToString());
             file.Close();
@@ -108,6 +107,8 @@ public class CommonFunctions
         catch (Exception ex)
         {
             Console.WriteLine("Exception: " + ex.Message);
+            MessageBox.Show(ex.Message);
+            return;
         }
         finally
         {
@@ -469,9 +470,8 @@ public class CommonFunctions
             e.Handled = true;
 
         }//allows - 0 t0 9 and .
-        // A second '.' is refused, but the check does not look at the selection, so typing over a
-        // selected '.' is blocked too.
-        if (e.KeyChar == '.' && textBox.Text.Contains('.')) e.Handled = true; // only single .
+        // A second '.' is refused; typing over a selection that holds the '.' is not.
+        if (e.KeyChar == '.' && textBox.Text.Contains('.') && !textBox.SelectedText.Contains(".")) e.Handled = true; // only single .
     }
 
     public static bool IsValidPhoneNumber(string phoneNumber)
@@ -616,8 +616,9 @@ public class CommonFunctions
 
         // PrintHeader is called with 38 before the print font settings are read.
         TextReportHelper.PrintHeader(38);
-        // A new Font is created on every page and is not disposed.
-        e.Graphics?.DrawString(printObject.ToString(), new Font(TextReportHelper.PrintFontFamilyName, TextReportHelper.PrintFontSize, TextReportHelper.PrintFontStyle), Brushes.Black, new Point(15, 45));
+        // A new Font is created on every page and disposed once the text is drawn.
+        using Font font = new Font(TextReportHelper.PrintFontFamilyName, TextReportHelper.PrintFontSize, TextReportHelper.PrintFontStyle);
+        e.Graphics?.DrawString(printObject.ToString(), font, Brushes.Black, new Point(15, 45));
     }
 
 }

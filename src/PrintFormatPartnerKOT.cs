@@ -46,6 +46,8 @@ namespace CyteZo
                 IsHeaderPrint = pIsHeaderPrint;
                 ReportTextAll.Clear();
                 PageNumber = 0;
+                PageHeaderLines = 8;
+                PageDetailsLines = 0;
                 ReportWidth = 40;
                 PageLength = 67;
                 FirstPage = true;
@@ -173,7 +175,7 @@ namespace CyteZo
                     // Names longer than 32 characters and quantities longer than 8 go to
                     // LeftAllignedText as they are, and how that helper fits them is not shown
                     // here.
-                    productName = KOTData.ProductName.ToString();
+                    productName = Convert.ToString(KOTData.ProductName);
                     productQty = Convert.ToInt32(KOTData.Quantity).ToString();
 
                     ReportTextAll.Append(TextReportHelper.LeftAllignedText(productName, 32));

@@ -287,6 +287,8 @@ namespace CyteZo
                     PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                     printPreviewDialog.Document = printDocument;
                     printPreviewDialog.ShowDialog();
+                    printPreviewDialog.Dispose();
+                    printDocument.Dispose();
                 }
                 else
                 {

@@ -78,6 +78,8 @@ namespace CyteZo
             var record = dgPendingKOT.SelectedItem;
             kitchenOrderTicketID = Convert.ToInt32(dgPendingKOT.View.GetPropertyAccessProvider().GetValue(record, "KitchenOrderTicketID"));
             isDelay = Convert.ToBoolean(dgPendingKOT.View.GetPropertyAccessProvider().GetValue(record, "IsDelay"));
+            btnCancelKOT.Enabled = false;
+            btnIncreaseTime.Enabled = false;
 
             try
             {

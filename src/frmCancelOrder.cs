@@ -94,6 +94,7 @@ namespace CyteZo
             // Kept in a field because the cancel button acts on the last selected order. It stays
             // 0 until a row is selected.
             customerOrderID = Convert.ToInt32(value);
+            btnCancelOrder.Enabled = false;
 
 
             try

@@ -59,6 +59,7 @@ namespace CyteZo
             }
             catch (Exception ex)
             {
+                lblLoading.Visible = false;
                 MessageBox.Show($"Error: {ex.Message}");
             }
         }
@@ -132,6 +133,10 @@ namespace CyteZo
             if (dgPendingKOTList.SelectedItems.Count > 0)
             {
                 btnGenerateBill.Enabled = true;
+            }
+            else
+            {
+                btnGenerateBill.Enabled = false;
             }
         }
 

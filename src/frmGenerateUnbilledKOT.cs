@@ -62,6 +62,7 @@ namespace CyteZo
         private async void GeneratePrintData()
         {
             List<PrintKOT> printList = new List<PrintKOT>();
+            IsPrintSuccess = false;
 
             try
             {
@@ -101,6 +102,8 @@ namespace CyteZo
                     PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                     printPreviewDialog.Document = printDocument;
                     printPreviewDialog.ShowDialog();
+                    printPreviewDialog.Dispose();
+                    printDocument.Dispose();
                 }
             }
         }
@@ -299,7 +302,8 @@ namespace CyteZo
             }
             else
             {
-                int count = 0;
+                // New details are added at the end, so the last one holds the highest serial.
+                int count = parameters.Data.Count == 0 ? 0 : parameters.Data[parameters.Data.Count - 1].DetailSerial;
 
                 OrderSummary order = new OrderSummary();
 
@@ -498,6 +502,7 @@ namespace CyteZo
             this.Close();
             frmGenerateUnbilledKOT frmGenerateUnbilledKOT = new frmGenerateUnbilledKOT();
             frmGenerateUnbilledKOT.ShowDialog();
+            frmGenerateUnbilledKOT.Dispose();
         }
 
         /// <summary>

@@ -50,6 +50,7 @@ namespace CyteZo
             // ShowDialog makes this the only modal screen. The menu stays blocked until it closes,
             // unlike the other buttons, which use Show.
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void sfButton6_Click(object sender, EventArgs e)

@@ -86,6 +86,7 @@ namespace CyteZo
 
             var record = dgPendingOrders.SelectedItem;
             customerOrderID = Convert.ToInt32(dgPendingOrders.View.GetPropertyAccessProvider().GetValue(record, "CustomerOrderID"));
+            btnGenerateKOT.Enabled = false;
 
             try
             {
@@ -152,6 +153,8 @@ namespace CyteZo
                     PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                     printPreviewDialog.Document = printDocument;
                     printPreviewDialog.ShowDialog();
+                    printPreviewDialog.Dispose();
+                    printDocument.Dispose();
                 }
                 else
                 {

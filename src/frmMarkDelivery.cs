@@ -72,6 +72,7 @@ namespace CyteZo
             }
             catch (Exception ex)
             {
+                lblLoading.Visible = false;
                 MessageBox.Show($"Error: {ex.Message}");
                 dgPendingPartnerKOTList.DataSource = null;
             }
@@ -122,6 +123,9 @@ namespace CyteZo
 
             var valueIsDelay = dgPendingPartnerKOTList.View.GetPropertyAccessProvider().GetValue(record, "IsDelay");
             isDelay = Convert.ToBoolean(valueIsDelay);
+            btnPrintKOT.Enabled = false;
+            btnCancelKOT.Enabled = false;
+            btnMarkDelivery.Enabled = false;
 
             try
             {
@@ -281,6 +285,7 @@ namespace CyteZo
         private async void GeneratePrintData()
         {
             List<PrintKOT> printList = new List<PrintKOT>();
+            IsPrintSuccess = false;
 
             try
             {
@@ -329,6 +334,8 @@ namespace CyteZo
                     PrintPreviewDialog printPreviewDialog = new PrintPreviewDialog();
                     printPreviewDialog.Document = printDocument;
                     printPreviewDialog.ShowDialog();
+                    printPreviewDialog.Dispose();
+                    printDocument.Dispose();
                 }
 
             }

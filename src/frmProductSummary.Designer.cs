@@ -84,7 +84,7 @@ namespace CyteZo
             dtpSaleDate.Calendar.BottomHeight = 35;
             dtpSaleDate.Calendar.Culture = new System.Globalization.CultureInfo("en-US");
             dtpSaleDate.Calendar.DayNamesFont = new Font("Verdana", 14F, FontStyle.Bold, GraphicsUnit.Point);
-            dtpSaleDate.Calendar.DayNamesHeight = 377;
+            dtpSaleDate.Calendar.DayNamesHeight = 28;
             dtpSaleDate.Calendar.DaysFont = new Font("Segoe UI", 14F, FontStyle.Regular, GraphicsUnit.Point);
             dtpSaleDate.Calendar.Dock = DockStyle.Fill;
             dtpSaleDate.Calendar.Font = new Font("Segoe UI", 14F, FontStyle.Regular, GraphicsUnit.Point);

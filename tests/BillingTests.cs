@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Windows.Forms;
+using Syncfusion.WinForms.Controls;
+using Syncfusion.WinForms.DataGrid;
 using Xunit;
 
 namespace CyteZo.Tests
@@ -50,6 +53,20 @@ namespace CyteZo.Tests
 
             var pending = await api.GetPendingKOTAsync(1);
             Assert.DoesNotContain(pending.Data ?? new List<PendingKOT>(), k => tickets.Any(t => t.KitchenOrderTicketID == k.KitchenOrderTicketID));
+        }
+
+        [Fact]
+        public void Submit_on_the_pending_KOTs_is_enabled_only_while_a_KOT_is_selected()
+        {
+            using var form = new frmGenerateBill();
+            var list = FormFields.Get<SfDataGrid>(form, "dgPendingKOTList");
+            var submit = FormFields.Get<SfButton>(form, "btnGenerateBill");
+            list.DataSource = new List<PendingKOT> { new PendingKOT { KitchenOrderTicketID = 1, CustomerID = 1, TotalValue = 120 } };
+            var rows = (DataGridView)list.Controls[0];
+            rows.Rows[0].Selected = true;
+            Assert.True(submit.Enabled);
+            rows.ClearSelection();
+            Assert.False(submit.Enabled);
         }
     }
 }

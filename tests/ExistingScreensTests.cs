@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Syncfusion.Windows.Forms.Tools;
+using Syncfusion.WinForms.ListView;
 using Xunit;
 
 namespace CyteZo.Tests
@@ -57,6 +59,32 @@ namespace CyteZo.Tests
         }
 
         [Fact]
+        public void Unbilled_KOT_screen_numbers_its_lines_and_steps_the_preparation_time_down()
+        {
+            using var form = new frmGenerateUnbilledKOT();
+            var products = FormFields.Get<SfComboBox>(form, "cmbProducts");
+            products.DisplayMember = "DisplayName";
+            products.DataSource = new List<Product>
+            {
+                new Product { ProductId = 1, DisplayName = "Masala Dosa", ProductName = "Masala Dosa", ProductRate = 120 },
+                new Product { ProductId = 2, DisplayName = "Idli Sambar", ProductName = "Idli Sambar", ProductRate = 80 }
+            };
+            FormFields.Get<System.Windows.Forms.TextBox>(form, "txtAuthorizationName").Text = "Manager Rao";
+            for (int i = 0; i < 2; i++)
+            {
+                products.SelectedIndex = i;
+                FormFields.Click(form, "btnAddProduct_Click");
+            }
+            var details = FormFields.Get<RequestUnBilledKOT>(form, "parameters").Data;
+            Assert.Equal(new[] { 1, 2 }, details.Select(d => d.DetailSerial));
+
+            var fpt = FormFields.Get<TextBoxExt>(form, "txtFPT");
+            fpt.Text = "10";
+            FormFields.Click(form, "btnDecreaseFPT_Click");
+            Assert.Equal("5", fpt.Text);
+        }
+
+        [Fact]
         public async Task Delivered_partner_KOT_moves_to_the_delivered_list_and_prints_its_partner_order_and_sale_type()
         {
             string partnerOrder = "SW-" + DateTime.Now.Ticks;
@@ -84,6 +112,8 @@ namespace CyteZo.Tests
 
             // As frmMarkDelivery.GeneratePrintData sets them.
             var print = await api.PrintKOTAsync(1, kotID);
+            // An item that comes without its name still leaves the items after it on the ticket.
+            print.Data.Insert(0, new PrintKOT { Quantity = 1 });
             PrintFormatPartnerKOT.kotNumber = print.TicketNumber;
             PrintFormatPartnerKOT.kotDate = print.TicketInstance;
             PrintFormatPartnerKOT.partnerName = print.PartnerName;
