@@ -295,12 +295,7 @@ namespace CyteZo
                 throw new ApplicationException("Error fetching products from API: " + ex.Message);
             }
         }
-        /// <summary>
-        /// This method has the same name as its return type. Inside this class, a reference to
-        /// CancelCustomerOrderResponse as a type is still resolved by where it is used. Renaming
-        /// either one needs care.
-        /// </summary>
-        public async Task<CancelCustomerOrderResponse> CancelCustomerOrderResponse(int restaurantID, int customerOrderId)
+        public async Task<CancelCustomerOrderResponse> CancelCustomerOrderAsync(int restaurantID, int customerOrderId)
         {
             try
             {
@@ -918,7 +913,7 @@ namespace CyteZo
         /// This is the only method whose serialize call has no trailing note. It works the same way
         /// as the rest: Newtonsoft.Json writes the body and System.Text.Json reads the reply.
         /// </summary>
-        public async Task<PrintSaleBillResponse> SaleBillResponseAsync(int saleBillId, int restaurantID)
+        public async Task<PrintSaleBillResponse> PrintSaleBillAsync(int saleBillId, int restaurantID)
         {
             try
             {

@@ -278,7 +278,7 @@ namespace CyteZo
                 }
                 MessageBox.Show("Bill No. " + response.BillNumber + " Generated Successfully!");
 
-                var bill = await _apiController.SaleBillResponseAsync(response.SaleBillID, APIController.loggedInRestaurantID);
+                var bill = await _apiController.PrintSaleBillAsync(response.SaleBillID, APIController.loggedInRestaurantID);
                 if (bill != null && bill.Success)
                 {
                     printObject = new PrintFormatSaleBill().PrintTextFile(bill);

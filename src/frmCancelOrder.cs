@@ -133,7 +133,7 @@ namespace CyteZo
             {
                 try
                 {
-                    var response = await _apiController.CancelCustomerOrderResponse(APIController.loggedInRestaurantID, customerOrderID);
+                    var response = await _apiController.CancelCustomerOrderAsync(APIController.loggedInRestaurantID, customerOrderID);
 
                     // Status 0 or 1 lets the cancel result be handled, with 1 first showing the
                     // licence warning. Any other status closes this screen and starts sign-in.

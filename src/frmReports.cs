@@ -187,7 +187,7 @@ namespace CyteZo
             }
             try
             {
-                var response = await _apiController.SaleBillResponseAsync(saleBillID, APIController.loggedInRestaurantID);
+                var response = await _apiController.PrintSaleBillAsync(saleBillID, APIController.loggedInRestaurantID);
                 if (response != null && response.Success)
                 {
                     printObject = new PrintFormatSaleBill().PrintTextFile(response);

@@ -42,7 +42,7 @@ namespace CyteZo.Tests
             });
             Assert.True(bill.Success, bill.Message);
 
-            var printed = await api.SaleBillResponseAsync(bill.SaleBillID, 1);
+            var printed = await api.PrintSaleBillAsync(bill.SaleBillID, 1);
             Assert.Equal(calculated.NetPayable, printed.NetPayable);
             string text = new PrintFormatSaleBill().PrintTextFile(printed).ToString();
             Assert.Contains("560001", text);   // the long address is wrapped, not cut

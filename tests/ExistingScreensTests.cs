@@ -29,7 +29,7 @@ namespace CyteZo.Tests
             int orderID = await TestOrders.PlaceAsync(api, "Dine In", await TestOrders.AddCustomerAsync(api, "Test Customer"), (1, 1, 120m));
             Assert.True(await IsPendingAsync(orderID));
 
-            Assert.True((await api.CancelCustomerOrderResponse(1, orderID)).Success);
+            Assert.True((await api.CancelCustomerOrderAsync(1, orderID)).Success);
             Assert.False(await IsPendingAsync(orderID));
         }
 
