@@ -31,7 +31,7 @@ namespace CyteZo
         public static string? partnerName;
         public static string? partnerOrderNumber;
         public static string? saleType;
-        public static bool isSpoonNapkin;
+        public static bool isNoSpoon;
 
         /// <summary>
         /// This method prints the text format for the partner KOT Print
@@ -75,7 +75,7 @@ namespace CyteZo
             // the KOT details below are still printed.
             if (IsHeaderPrint)
             {
-                if (isSpoonNapkin)
+                if (isNoSpoon)
                 {
                     ReportTextAll.Append(TextReportHelper.LeftAllignedText("No spoon and No napkin", ReportWidth));
                     ReportTextAll.Append(TextReportHelper.NewLine());
@@ -100,18 +100,16 @@ namespace CyteZo
         /// </summary>
         public void PrintHeading()
         {
-            // The labels and values on these lines share one 40-character field, the same as
-            // ReportWidth.
-            ReportTextAll.Append(TextReportHelper.LeftAllignedText("KOT No.: " + kotNumber, 40));
+            ReportTextAll.Append(TextReportHelper.LeftAllignedText("KOT No.: " + kotNumber, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
-            ReportTextAll.Append(TextReportHelper.LeftAllignedText("Date: " + kotDate, 40));
+            ReportTextAll.Append(TextReportHelper.LeftAllignedText("Date: " + kotDate, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
-            ReportTextAll.Append(TextReportHelper.LeftAllignedText("Partner Name: " + partnerName, 40));
+            ReportTextAll.Append(TextReportHelper.LeftAllignedText("Partner Name: " + partnerName, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
-            ReportTextAll.Append(TextReportHelper.LeftAllignedText("Partner Order No.: " + partnerOrderNumber, 40));
+            ReportTextAll.Append(TextReportHelper.LeftAllignedText("Partner Order No.: " + partnerOrderNumber, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
 
@@ -121,7 +119,7 @@ namespace CyteZo
             ReportTextAll.Append(TextReportHelper.Repeat("-", ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
-            ReportTextAll.Append(TextReportHelper.CentreAllignedText(APIController.RestaurantName, 40));
+            ReportTextAll.Append(TextReportHelper.CentreAllignedText(APIController.RestaurantName, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
 
@@ -131,7 +129,7 @@ namespace CyteZo
 
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
-            ReportTextAll.Append(TextReportHelper.LeftAllignedText("SALE TYPE: " + saleType, 40));
+            ReportTextAll.Append(TextReportHelper.LeftAllignedText("SALE TYPE: " + saleType, ReportWidth));
             ReportTextAll.Append(TextReportHelper.NewLine());
             PageHeaderLines++;
 

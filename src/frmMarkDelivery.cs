@@ -304,7 +304,7 @@ namespace CyteZo
                     PrintFormatPartnerKOT.partnerName = response.PartnerName;
                     PrintFormatPartnerKOT.partnerOrderNumber = response.PartnerOrderNumber;
                     PrintFormatPartnerKOT.saleType = response.TicketType;
-                    PrintFormatPartnerKOT.isSpoonNapkin = Convert.ToBoolean(response.IsNoSpoon);
+                    PrintFormatPartnerKOT.isNoSpoon = response.IsNoSpoon;
                 }
                 else
                 {

@@ -119,7 +119,7 @@ namespace CyteZo.Tests
             PrintFormatPartnerKOT.partnerName = print.PartnerName;
             PrintFormatPartnerKOT.partnerOrderNumber = print.PartnerOrderNumber;
             PrintFormatPartnerKOT.saleType = print.TicketType;
-            PrintFormatPartnerKOT.isSpoonNapkin = Convert.ToBoolean(print.IsNoSpoon);
+            PrintFormatPartnerKOT.isNoSpoon = print.IsNoSpoon;
             string[] lines = new PrintFormatPartnerKOT().PrintTextFile(print.Data, true).ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
 
             Assert.Equal("No spoon and No napkin", lines[0].Trim());
