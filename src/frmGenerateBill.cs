@@ -110,10 +110,9 @@ namespace CyteZo
                     APIController.gGenerateBillCustomerID = Convert.ToInt32(sfObject1);
 
                     var sfObject2 = dgPendingKOTList.View.GetPropertyAccessProvider().GetValue(selectedRecord, "TotalValue");
-                    var tValueObj = Convert.ToDecimal(sfObject2);
                     // The selected tickets' values are summed. For example, 120.50 and 79.50 give
                     // 200.00.
-                    APIController.gGenerateBillTotalValue = APIController.gGenerateBillTotalValue + tValueObj;
+                    APIController.gGenerateBillTotalValue = APIController.gGenerateBillTotalValue + Convert.ToDecimal(sfObject2);
 
                     GenerateBillDataList.Data.Add(recData);
                 }

@@ -124,15 +124,11 @@ namespace CyteZo
         {
             foreach (OrderSummary order in orderSummary)
             {
-                var code = Convert.ToInt32(order.Code);
-
-                if (code == productID)
+                if (order.Code == productID)
                 {
-                    var prevQty = Convert.ToInt32(order.Quantity);
-                    var totalQty = prevQty + Convert.ToInt32(qty);
+                    var totalQty = order.Quantity + Convert.ToInt32(qty);
                     order.Quantity = totalQty;
-                    var totalAmt = totalQty * productRate;
-                    order.Amount = totalAmt;
+                    order.Amount = totalQty * productRate;
                     return true;
                 }
             }
@@ -149,15 +145,11 @@ namespace CyteZo
         {
             foreach (var order in parameters.Data)
             {
-                var productId = Convert.ToInt32(order.ProductID);
-
-                if (productId == productID)
+                if (order.ProductID == productID)
                 {
-                    var prevQty = Convert.ToInt32(order.Quantity);
-                    var totalQty = prevQty + Convert.ToInt32(qty);
+                    var totalQty = order.Quantity + Convert.ToInt32(qty);
                     order.Quantity = totalQty;
-                    var totalAmt = totalQty * productRate;
-                    order.Amount = totalAmt;
+                    order.Amount = totalQty * productRate;
                     return true;
                 }
             }
@@ -346,8 +338,7 @@ namespace CyteZo
 
                     // For a merged product only the newly added portion is added to the total. For
                     // example, 3 more at 50 adds 150 while the row shows 250.
-                    var amount = order.Amount;
-                    totalAmount += amount;
+                    totalAmount += order.Amount;
                     lblTotalAmount.Text = totalAmount.ToString();
                     lblPackets.Text = orderSummary.Count.ToString();
 

@@ -175,7 +175,7 @@ namespace CyteZo
                 return;
             }
 
-            var mobileNumber = txtPhoneNumber.Text.ToString();
+            var mobileNumber = txtPhoneNumber.Text;
             if (!CommonFunctions.IsValidPhoneNumber(mobileNumber))
             {
                 MessageBox.Show("Enter a valid phone number.");
