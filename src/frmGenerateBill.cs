@@ -1,14 +1,8 @@
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using System.Net.Http;
 using System.Windows.Forms;
-using Syncfusion.WinForms.Controls;
 using Syncfusion.WinForms.DataGrid;
 using Syncfusion.WinForms.DataGrid.Events;
-using Syncfusion.WinForms.DataGrid.Enums;
-using Syncfusion.WinForms.DataGrid.Styles;
-using Syncfusion.WinForms.DataGrid.Interactivity;
 
 namespace CyteZo
 {

@@ -1,5 +1,4 @@
 using Syncfusion.WinForms.DataGrid.Events;
-using Syncfusion.WinForms.ListView;
 using System.Drawing.Printing;
 using System.Text;
 

@@ -1,5 +1,4 @@
 using Syncfusion.WinForms.DataGrid;
-using Syncfusion.WinForms.DataGrid.Enums;
 using System.Drawing.Printing;
 using System.Text;
 

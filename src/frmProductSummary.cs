@@ -1,9 +1,4 @@
-using Microsoft.VisualBasic;
-using Newtonsoft.Json.Linq;
 using System;
-using System.Linq;
-using System.Security.Policy;
-using System.Text.Json;
 using System.Windows.Forms;
 
 namespace CyteZo
