@@ -10,7 +10,7 @@ using Xunit;
 namespace CyteZo.Tests
 {
     /// <summary>
-    /// Job 10: tickets billed the way frmBilling bills them, through APIController.
+    /// Tickets billed the way frmBilling bills them, through APIController.
     /// </summary>
     [Collection("Api")]
     public class BillingTests

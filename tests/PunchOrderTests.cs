@@ -7,7 +7,7 @@ using Xunit;
 namespace CyteZo.Tests
 {
     /// <summary>
-    /// The punch screens' jobs through APIController as frmPunchOrder and frmPunchPartnerOrder call
+    /// Punching orders through APIController as frmPunchOrder and frmPunchPartnerOrder call
     /// it, their carts built by frmPunchOrder.addToCart.
     /// </summary>
     [Collection("Api")]

@@ -7,7 +7,7 @@ using Xunit;
 namespace CyteZo.Tests
 {
     /// <summary>
-    /// Job 12: the day's summaries (frmReports, frmSalesTypeSummary, frmProductSummary) and the sale
+    /// The day's summaries (frmReports, frmSalesTypeSummary, frmProductSummary) and the sale
     /// bill list, through APIController as the screens call it.
     /// </summary>
     [Collection("Api")]

@@ -6,7 +6,7 @@ using Xunit;
 namespace CyteZo.Tests
 {
     /// <summary>
-    /// The counter orders that the job tests start from, each for a customer of its own.
+    /// The counter orders that the tests start from, each for a customer of its own.
     /// </summary>
     internal static class TestOrders
     {

@@ -9,11 +9,11 @@ using Xunit;
 namespace CyteZo.Tests
 {
     /// <summary>
-    /// The jobs of the first commit's screens, through APIController and their print formats as
-    /// the screens call them: cancel an order, make an unbilled KOT, mark a partner delivery.
+    /// Cancelling an order, making an unbilled KOT and marking a partner delivery, through
+    /// APIController and the print formats as the screens call them.
     /// </summary>
     [Collection("Api")]
-    public class ExistingScreensTests
+    public class CancelUnbilledDeliveryTests
     {
         private readonly APIController api = new APIController();
 
