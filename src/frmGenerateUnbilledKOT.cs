@@ -294,7 +294,7 @@ namespace CyteZo
             else
             {
                 // New details are added at the end, so the last one holds the highest serial.
-                int count = parameters.Data.Count == 0 ? 0 : parameters.Data[parameters.Data.Count - 1].DetailSerial;
+                int detailSerial = parameters.Data.Count == 0 ? 0 : parameters.Data[parameters.Data.Count - 1].DetailSerial;
 
                 OrderSummary order = new OrderSummary();
 
@@ -320,7 +320,7 @@ namespace CyteZo
                     if (!isParameterOrderPresent)
                     {
                         RequestUnBilledKOTDetail parameter = new RequestUnBilledKOTDetail();
-                        parameter.DetailSerial = ++count;
+                        parameter.DetailSerial = ++detailSerial;
                         parameter.ProductID = selectedProduct.ProductId;
                         parameter.Quantity = order.Quantity;
                         parameter.UnitPrice = selectedProduct.ProductRate;
