@@ -23,6 +23,7 @@ namespace CyteZo
             {
                 frmSettings frm = new frmSettings();
                 frm.ShowDialog();
+                frm.Dispose();
             }
 
             lblLoading.Visible = true;
